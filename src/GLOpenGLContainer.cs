@@ -15,6 +15,7 @@ using IxvoLio.quoteService;
 using GraphicsLibrary;
 using CommonComponents;
 using UIComponents;
+using Color = System.Drawing.Color;
 
 
 namespace IxvoLio

@@ -4,16 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;
 using Microsoft.Win32;
-using IxvoLio.IxvoLioWCFService;
-using RDLib.Office37;
-using MD3DViewerPCB;
-using MD3DSurfaceViewer;
 
 
 namespace IxvoLio

@@ -9,18 +9,11 @@ using Microsoft.Win32;
 using Microsoft.VisualBasic;
 
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
-using DevComponents.Editors.IntegerAdv;
-using DevComponents.Editors.DoubleInput;
 using System.Management;
 
 using CommonComponents;
 using GraphicsLibrary;
-using RDLib.Sketch;
-using RDLib.Reporting;
-using RDLib.HttpSession;
 using UIComponents;
-using IxvoLio.Interop;
 #endregion
 
 namespace IxvoLio

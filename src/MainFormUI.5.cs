@@ -805,7 +805,7 @@ namespace IxvoLio
 
             ribbonTabItemRecentItems.Select();
 
-            this.promptNoUpdate = false;
+            promptNoUpdate = false;
 
             // This is set before the background start-up begins, which releases the wait in
             // HandleCommandLineFiles.

@@ -8,8 +8,6 @@ using GraphicsLibrary;
 using System.IO;
 using System.Net;
 using System.Threading;
-using RDLib.Graphics;
-using RDLib.Debug;
 using CommonComponents;
 
 namespace IxvoLio

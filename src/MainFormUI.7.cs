@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Diagnostics; 
 using GraphicsLibrary;
 using DevComponents.DotNetBar;
-using GLOpenGLContainer = GraphicsLibrary.GLOpenGLContainer;
 
 namespace IxvoLio
 {

@@ -11,8 +11,6 @@ using System.Windows.Forms;
 using CommonComponents;
 using DevComponents.DotNetBar;
 using GraphicsLibrary;
-using ixvoLio;
-using IxvoLio.IxvoLioMainUIHelpers;
 using IxvoLio.Properties;
 using RDLib;
 using UIComponents;
@@ -543,7 +541,6 @@ namespace IxvoLio
         private string[] recentFilesTmb;
         private string[] recentFilesToolTips;
         public string[] commandLineStlFiles;
-        private bool restoringDisplayDefaults;
         private bool formLoaded;
         private bool refreshNeeded;
         private bool active;
@@ -926,11 +923,6 @@ namespace IxvoLio
             FormManager fm = RepSingleton<FormManager>.GetCurrentInstance();
             fm.Undo();
             RepSingleton<LogFile>.GetCurrentInstance().Log("\r\n Undo - Last command reversed at " + DateTime.Now + " . \r\n ", true);
-        }
-
-        private void buttonItemUndo_Click(object sender, EventArgs e)
-        {
-            this.CMUndo();
         }
 
         #endregion
