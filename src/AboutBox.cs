@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace IxvoLio
 {
     /// <summary>
-    /// Help > About: the product, version, title, copyright and description from the assembly's
+    /// Help > About: the product, version and title from the assembly's
     /// attributes.
     /// </summary>
     public class AboutBox : Form
@@ -20,8 +20,7 @@ namespace IxvoLio
             ClientSize = new System.Drawing.Size(360, 170);
             Label label = new Label();
             label.SetBounds(12, 12, 336, 110);
-            label.Text = AssemblyProduct + "\r\nVersion " + AssemblyVersion + "\r\n" + AssemblyCopyright
-                + "\r\n\r\n" + AssemblyDescription;
+            label.Text = AssemblyProduct + "\r\nVersion " + AssemblyVersion;
             Button ok = new Button();
             ok.Text = "OK";
             ok.DialogResult = DialogResult.OK;
@@ -56,16 +55,6 @@ namespace IxvoLio
         public static string AssemblyProduct
         {
             get { AssemblyProductAttribute a = Attribute<AssemblyProductAttribute>(); return a == null ? "" : a.Product; }
-        }
-
-        public static string AssemblyCopyright
-        {
-            get { AssemblyCopyrightAttribute a = Attribute<AssemblyCopyrightAttribute>(); return a == null ? "" : a.Copyright; }
-        }
-
-        public static string AssemblyDescription
-        {
-            get { AssemblyDescriptionAttribute a = Attribute<AssemblyDescriptionAttribute>(); return a == null ? "" : a.Description; }
         }
     }
 }

@@ -49,9 +49,9 @@ namespace IxvoLio
 			checkBoxItemDOHilightBackFace.Checked = currentOpenGLContainer.DisplayHighlightBackFace;
 			checkBoxItemDOLights.Checked = currentOpenGLContainer.DisplayLights;
 			checkBoxItemDOXYZIcon.Checked = currentOpenGLContainer.DisplayOrientationIcon;
-			currentOpenGLContainer.DisplayOrigin = currentOpenGLContainer.DisplayOrigin;
-			currentOpenGLContainer.DisplayWCS = currentOpenGLContainer.DisplayWCS;
-			currentOpenGLContainer.DisplayFootPrint = currentOpenGLContainer.DisplayFootPrint;
+			checkBoxItemDoOrigin.Checked = currentOpenGLContainer.DisplayOrigin;
+			checkBoxItemDoWCS.Checked = currentOpenGLContainer.DisplayWCS;
+			checkBoxItemDoFootPrint.Checked = currentOpenGLContainer.DisplayFootPrint;
 			this.Invalidate();
 		}
 
@@ -582,7 +582,7 @@ namespace IxvoLio
 					{
 						UIMessageBox msgBox = new UIMessageBox();
 						msgBox.ShowMessageModal("\r\nA critical update for " + prdName + " must be made\r\n " +
-							" before continuing, Run critical update? ", "Critical Update");
+							" before continuing, Run critical update? ", "Critical Update", UIMessageBoxButtons.YesNo);
 						if (msgBox.GetDialogResult() == System.Windows.Forms.DialogResult.Yes)
 						{
 							FileDownloader downloader = new FileDownloader();
@@ -632,7 +632,7 @@ namespace IxvoLio
 		private void LookForProductUpdate()
 		{
 			CreateUpdaterBatchFile();
-			if (prdUpdateThread == null)
+			if (prdUpdateThread == null || prdUpdateThread.IsAlive == false)
 			{
 				prdUpdateThread = new System.Threading.Thread(new System.Threading.ThreadStart(ProductUpdate));
 				prdUpdateThread.Start();

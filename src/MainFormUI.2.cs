@@ -216,6 +216,7 @@ namespace IxvoLio
             this.buttonItemSettingOutlineEnOrDisable.Name = "buttonItemSettingOutlineEnOrDisable";
             this.buttonItemSettingOutlineEnOrDisable.Text = "En/Disable";
             this.buttonItemSettingOutlineEnOrDisable.Tooltip = "Click to Enable or Disable Outlining...";
+            this.buttonItemSettingOutlineEnOrDisable.Click += new System.EventHandler(this.buttonItemSettingOutlineEnOrDisable_Click);
             this.buttonItemOutLineDefImposed.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonItemOutLineDefImposed.Image = ((System.Drawing.Image)(resources.GetObject("buttonItemOutLineDefImposed.Image")));
             this.buttonItemOutLineDefImposed.ImageFixedSize = new System.Drawing.Size(32, 32);

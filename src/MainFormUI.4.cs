@@ -35,12 +35,14 @@ namespace IxvoLio
             // buttonItemRemove
             // 
             this.buttonItemRemove.Text = "Remove";
+            this.buttonItemRemove.Click += new System.EventHandler(this.buttonItemRecentFilesOptionRemoveLast_Click);
             // 
             // buttonItemRemoveAll
             // 
             this.buttonItemRemoveAll.ImagePaddingHorizontal = 8;
             this.buttonItemRemoveAll.Name = "buttonItemRemoveAll";
             this.buttonItemRemoveAll.Text = "Remove All";
+            this.buttonItemRemoveAll.Click += new System.EventHandler(this.buttonItemRecentFilesOptionRemoveAll_Click);
             // 
             // dockContainerItemDoNotDeleteThisTab
             // 

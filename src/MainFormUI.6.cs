@@ -763,10 +763,9 @@ namespace IxvoLio
             {
                 // Start a wait operation
                 CursorWait();
-                // The page is drawn from the bitmap on the clipboard, not from visibleScreen.
-                // Print preview puts the view there first. With no bitmap there, nothing is drawn,
-                // and a missing data object ends in the message box below.
-                Bitmap bm = (Bitmap)Clipboard.GetDataObject().GetData("Bitmap", true);
+                // The page is drawn from the view that BeginPrint put in visibleScreen. With no
+                // view there, nothing is drawn.
+                Bitmap bm = visibleScreen;
 
                 if (bm != null)
                 {

@@ -272,8 +272,33 @@ namespace IxvoLio
             Invalidate();
         }
 
+        /// <summary>
+        /// Saves the clicked Preferences > Display box as its user default, then reads the
+        /// defaults back and applies them to the viewer.
+        /// </summary>
         private void DisplayDefault_Checked(object sender, EventArgs e)
         {
+            try
+            {
+                if (sender == checkBoxItemDisplayNormals) userPreferences.DISPLAY_NORMAL_USER = checkBoxItemDisplayNormals.Checked;
+                if (sender == checkBoxItemDisplayBackface) userPreferences.DISPLAY_BACKFACE_USER = checkBoxItemDisplayBackface.Checked;
+                if (sender == checkBoxItemHilightBackPoly) userPreferences.DISPLAY_HIGHBACK_USER = checkBoxItemHilightBackPoly.Checked;
+                if (sender == checkBoxItemBBox) userPreferences.DISPLAY_BBOX_USER = checkBoxItemBBox.Checked;
+                if (sender == checkBoxItemModelDimensions) userPreferences.DISPLAY_MODELDIM_USER = checkBoxItemModelDimensions.Checked;
+                if (sender == checkBoxItemWCS) userPreferences.DISPLAY_WCS_USER = checkBoxItemWCS.Checked;
+                if (sender == checkBoxItemOrigin) userPreferences.DISPLAY_ORIGIN_USER = checkBoxItemOrigin.Checked;
+                if (sender == checkBoxItemOrientationIcon) userPreferences.DISPLAY_ORIENTATIONICON_USER = checkBoxItemOrientationIcon.Checked;
+                userPreferences.Save();
+                SetStatusMessage("Display defaults changed.");
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Display Setting");
+                SetStatusMessage("Display setting change failed.");
+            }
+            InitDisplaySettings();
+            ApplyDisplayDefaults();
+            ApplyDisplayState();
         }
 
         /// <summary>

@@ -427,14 +427,14 @@ namespace IxvoLio
 
 		#region Outline Settings
 		/// <summary>
-		/// Stores true for superimposed and false for highlighted.
+		/// Stores SUPERIMPOSED or HIGHLIGHTED as the default outline mode.
 		/// </summary>
 		private void SetOutlineRenderMode(bool isSuperImposed)
 		{
 			bool applyUserSettings = false;
 			try
 			{
-				userPreferences.OUTLINERENDERMODE_SUPERIMPOSED_USER = isSuperImposed;
+				userPreferences.OUTLINEMODE_USER = isSuperImposed == true ? "SUPERIMPOSED" : "HIGHLIGHTED";
 				userPreferences.Save();
 				// The status text names the mode chosen: "superimposed" or "highlighted".
 				SetStatusMessage("Default outline mode changed to: " + (isSuperImposed == true ? "superimposed" : "highlighted"));
@@ -619,8 +619,18 @@ namespace IxvoLio
 		#endregion
 
 		#region Quick Quote Manager UI Handlers
+		/// <summary>
+		/// Hands the current credentials and quote data to the current viewer, so that it quotes
+		/// with them, and expands the side panel when asked.
+		/// </summary>
 		private void AssignQuotingService(bool expandSplitter)
 		{
+			if (currentOpenGLContainer == null)
+				return;
+			currentOpenGLContainer.InitQuickQuoteUIData(intRepParams.UserName, intRepParams.UserPassword, UserID,
+				ref objPropCtrl, ref quoteUIData);
+			if (expandSplitter == true)
+				expandableSplitterRight.Expanded = true;
 		}
 
 		public void BringToFrontQuickQuote()
