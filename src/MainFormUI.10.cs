@@ -745,6 +745,7 @@ namespace IxvoLio
 				{
 					UIMessageBox msgBox = new UIMessageBox();
 					msgBox.ShowMessageModal("User [" + intRepParams.UserName + "] is unknown", "Quote Connection Creation", UIComponents.UIMessageBoxButtons.OK);
+					errorMessage = tempField;
 				}
 				else
 				{

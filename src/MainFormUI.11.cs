@@ -76,7 +76,9 @@ namespace IxvoLio
 
                             intRepParams.SetRegistrationData("");
                             SaveApplicationData();
+                            userWarned = false;
                             VerifyUser();
+                            if (!intRepParams.IsARegisteredUser) return;
                         }
                     }
                     catch (Exception eTryToProceed)
