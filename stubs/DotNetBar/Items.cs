@@ -244,6 +244,16 @@ namespace DevComponents.DotNetBar
         internal IItemHost Host { get; set; }
         public SubItemsCollection SubItems { get; private set; }
 
+        /// <summary>The cursor shown over the item's views.</summary>
+        public virtual Cursor Cursor
+        {
+            get { foreach (Control c in LiveViews()) return c.Cursor; return Cursors.Default; }
+            set { foreach (Control c in LiveViews()) c.Cursor = value; }
+        }
+        /// <summary>Size of the item as shown (its first view).</summary>
+        public virtual int Width { get { foreach (Control c in LiveViews()) return c.Width; return 0; } }
+        public virtual int Height { get { foreach (Control c in LiveViews()) return c.Height; return 0; } }
+
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event EventHandler MouseEnter;
@@ -816,7 +826,7 @@ namespace DevComponents.DotNetBar
                 if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
             }
         }
-        public int Width { get; set; }
+        public new int Width { get; set; }
         public eSliderLabelPosition LabelPosition { get; set; }
         public Color TextColor { get; set; }
         public event EventHandler ValueChanged;
@@ -1009,6 +1019,14 @@ namespace DevComponents.DotNetBar
             }
         }
         public eTabItemColor PredefinedTabColor { get; set; }
+
+        public override Cursor Cursor
+        {
+            get { return control != null ? control.Cursor : Cursors.Default; }
+            set { if (control != null) control.Cursor = value; }
+        }
+        public override int Width { get { return control != null ? control.Width : 0; } }
+        public override int Height { get { return control != null ? control.Height : 0; } }
 
         public bool Selected
         {
