@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using IxvoLio;
+
+namespace IxvoLio.Tests
+{
+    /// <summary>
+    /// Builds the main form as Program does and reaches its items and handlers by name, so that a
+    /// test runs through the program's own wiring. Modal dialogs are answered by Answer.
+    /// </summary>
+    public static class TestHost
+    {
+        public static string BinFolder
+        {
+            get { return Path.GetDirectoryName(typeof(MainFormUI).Assembly.Location); }
+        }
+
+        public static MainFormUI NewForm()
+        {
+            string[] noStlFiles = null;
+            return new MainFormUI(noStlFiles);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            Type type = target.GetType();
+            while (type != null)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(target);
+                type = type.BaseType;
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public static void SetField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .SetValue(target, value);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo info = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            try
+            {
+                return info.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Clicks the named item of the form, as a user does.</summary>
+        public static void Click(MainFormUI form, string itemName)
+        {
+            Field<BaseItem>(form, itemName).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers every modal form that opens while action runs (message boxes, file dialogs
+        /// are not used here) with the given result, and returns the texts it saw.
+        /// </summary>
+        public static string Answer(DialogResult result, Action action)
+        {
+            string seen = "";
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.Visible)
+                    {
+                        seen += f.Text + ": " + AllText(f) + "\n";
+                        f.DialogResult = result;
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        private static string AllText(Control c)
+        {
+            string text = "";
+            foreach (Control child in c.Controls)
+                text += child.Text + " " + AllText(child);
+            return text;
+        }
+    }
+}
