@@ -34,6 +34,8 @@ namespace DevComponents.DotNetBar
 
         public RibbonControl()
         {
+            Items = new SubItemsCollection(null, this);
+            QuickToolbarItems = new SubItemsCollection(null, this);
             foreach (ToolStrip s in new[] { qat, tabs })
             {
                 s.GripStyle = ToolStripGripStyle.Hidden;
@@ -46,9 +48,7 @@ namespace DevComponents.DotNetBar
             }
             qat.Height = 27;
             tabs.Height = 25;
-            Items = new SubItemsCollection(null, this);
             Items.Changed = RebuildTabs;
-            QuickToolbarItems = new SubItemsCollection(null, this);
             QuickToolbarItems.Changed = RebuildQat;
             Style = eDotNetBarStyle.Office2007;
             CaptionVisible = true;
@@ -170,9 +170,9 @@ namespace DevComponents.DotNetBar
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             content.Location = new Point(3, 2);
             content.SizeChanged += delegate { FitWidth(); };
-            Controls.Add(content);
             Items = new SubItemsCollection(null, null);
             Items.Changed = delegate { content.SetItems(Items); FitWidth(); };
+            Controls.Add(content);
         }
 
         public SubItemsCollection Items { get; private set; }
@@ -220,10 +220,10 @@ namespace DevComponents.DotNetBar
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             content.AutoFit = false;
-            Controls.Add(content);
             Items = new SubItemsCollection(null, this);
             Items.Changed = OnItemsChanged;
             ColorScheme = new ColorScheme();
+            Controls.Add(content);
             CanHide = true;
         }
 

@@ -156,16 +156,30 @@ namespace DevComponents.DotNetBar
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            int pos = Vertical ? Padding.Top : Padding.Left, cross = 0, n = 0;
-            Control stretch = null;
-            int crossAvail = Vertical ? ClientSize.Width - Padding.Horizontal : ClientSize.Height - Padding.Vertical;
             List<Control> shown = new List<Control>();
+            ItemLabel stretch = null;
+            int total = Vertical ? Padding.Vertical : Padding.Horizontal;
             foreach (Control c in Controls)
             {
                 BaseItem it = c.Tag as BaseItem;
                 if (it == null || !it.Visible) continue;
-                int gap = n == 0 ? 0 : (it.BeginGroup ? 8 : Spacing);
-                pos += gap;
+                if (shown.Count > 0) total += it.BeginGroup ? 8 : Spacing;
+                if (!Vertical && !AutoFit && stretch == null && it.Stretch && c is ItemLabel) stretch = (ItemLabel)c;
+                total += Vertical ? c.Height : (c == stretch ? stretch.Natural.Width : c.Width);
+                shown.Add(c);
+            }
+            // A Stretch label takes what is left of a fixed-size row.
+            if (stretch != null)
+            {
+                int w = stretch.Natural.Width + Math.Max(0, ClientSize.Width - total);
+                if (stretch.Width != w) stretch.Width = w;
+            }
+            int pos = Vertical ? Padding.Top : Padding.Left, cross = 0;
+            int crossAvail = Vertical ? ClientSize.Width - Padding.Horizontal : ClientSize.Height - Padding.Vertical;
+            for (int i = 0; i < shown.Count; i++)
+            {
+                Control c = shown[i];
+                if (i > 0) pos += ((BaseItem)c.Tag).BeginGroup ? 8 : Spacing;
                 if (Vertical)
                 {
                     c.Location = new Point(Padding.Left, pos);
@@ -174,31 +188,10 @@ namespace DevComponents.DotNetBar
                 }
                 else
                 {
-                    int y = Padding.Top;
-                    if (!AutoFit) y += Math.Max(0, (crossAvail - c.Height) / 2);
+                    int y = Padding.Top + (AutoFit ? 0 : Math.Max(0, (crossAvail - c.Height) / 2));
                     c.Location = new Point(pos, y);
                     pos += c.Width;
                     cross = Math.Max(cross, c.Height);
-                    if (it.Stretch && c is ItemLabel) stretch = c;
-                }
-                shown.Add(c);
-                n++;
-            }
-            if (!AutoFit && !Vertical && stretch != null)
-            {
-                int extra = ClientSize.Width - Padding.Right - pos;
-                ItemLabel l = (ItemLabel)stretch;
-                int want = l.Natural.Width + Math.Max(0, extra);
-                int delta = want - l.Width;
-                if (delta != 0)
-                {
-                    l.Width = want;
-                    bool after = false;
-                    foreach (Control c in shown)
-                    {
-                        if (after) c.Left += delta;
-                        if (c == stretch) after = true;
-                    }
                 }
             }
             if (AutoFit)
@@ -221,7 +214,7 @@ namespace DevComponents.DotNetBar
     public class BaseItem : Component
     {
         private string text = "", tooltip = "";
-        private bool visible = true, enabled = true;
+        private bool visible = true, enabled = true, beginGroup, stretch;
         internal bool expanded;
         private readonly List<Control> views = new List<Control>();
         private readonly List<ToolStripItem> menuViews = new List<ToolStripItem>();
@@ -234,8 +227,8 @@ namespace DevComponents.DotNetBar
         public string Tooltip { get { return tooltip; } set { tooltip = value ?? ""; Changed(); } }
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; Changed(); } }
         public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; Changed(); } }
-        public bool BeginGroup { get; set; }
-        public bool Stretch { get; set; }
+        public bool BeginGroup { get { return beginGroup; } set { beginGroup = value; Changed(); RelayoutViews(); } }
+        public bool Stretch { get { return stretch; } set { stretch = value; Changed(); RelayoutViews(); } }
         public bool CanCustomize { get; set; }
         public bool AutoExpand { get; set; }
         public eItemAlignment ItemAlignment { get; set; }
@@ -354,6 +347,11 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>Pushes the item's state to every control and menu entry showing it.</summary>
+        private void RelayoutViews() { foreach (Control c in LiveViews()) Ui.Relayout(c); }
+
+        /// <summary>Sets a field that changes what the views show, then updates them.</summary>
+        internal void Set<T>(ref T field, T value) { field = value; Changed(); }
+
         internal void Changed()
         {
             foreach (Control c in LiveViews()) UpdateControl(c);
@@ -461,27 +459,30 @@ namespace DevComponents.DotNetBar
     public class ButtonItem : PopupItem
     {
         private Image image;
-        private bool isChecked;
+        private bool isChecked, showSubItems;
         private Font font;
+        private eButtonStyle buttonStyle;
+        private Size imageFixedSize, fixedSize;
+        private eImagePosition imagePosition;
 
         public ButtonItem() { ShowSubItems = true; AutoCollapseOnClick = true; ImagePaddingHorizontal = 8; }
         public ButtonItem(string name, string text) : this() { Name = name; Text = text; }
 
-        public eButtonStyle ButtonStyle { get; set; }
+        public eButtonStyle ButtonStyle { get { return buttonStyle; } set { Set(ref buttonStyle, value); } }
         public Image Image { get { return image; } set { image = value; Changed(); } }
-        public Size ImageFixedSize { get; set; }
+        public Size ImageFixedSize { get { return imageFixedSize; } set { Set(ref imageFixedSize, value); } }
         public int ImagePaddingHorizontal { get; set; }
         public int ImagePaddingVertical { get; set; }
-        public eImagePosition ImagePosition { get; set; }
+        public eImagePosition ImagePosition { get { return imagePosition; } set { Set(ref imagePosition, value); } }
         public virtual bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; Changed(); } }
         public bool AutoExpandOnClick { get; set; }
         public bool AutoCheckOnClick { get; set; }
         public bool AutoCollapseOnClick { get; set; }
         public bool SplitButton { get; set; }
-        public bool ShowSubItems { get; set; }
+        public bool ShowSubItems { get { return showSubItems; } set { Set(ref showSubItems, value); } }
         public int SubItemsExpandWidth { get; set; }
         public eButtonColor ColorTable { get; set; }
-        public Size FixedSize { get; set; }
+        public Size FixedSize { get { return fixedSize; } set { Set(ref fixedSize, value); } }
         public string OptionGroup { get; set; }
         public bool HotFontBold { get; set; }
         public Color HotForeColor { get; set; }
@@ -663,6 +664,8 @@ namespace DevComponents.DotNetBar
     public class CheckBoxItem : BaseItem
     {
         private bool isChecked;
+        private eCheckBoxStyle style;
+        private eCheckBoxPosition position;
         public CheckBoxItem() { }
         public CheckBoxItem(string name, string text) { Name = name; Text = text; }
 
@@ -682,8 +685,8 @@ namespace DevComponents.DotNetBar
             get { return isChecked ? CheckState.Checked : CheckState.Unchecked; }
             set { Checked = value != CheckState.Unchecked; }
         }
-        public eCheckBoxStyle CheckBoxStyle { get; set; }
-        public eCheckBoxPosition CheckBoxPosition { get; set; }
+        public eCheckBoxStyle CheckBoxStyle { get { return style; } set { Set(ref style, value); } }
+        public eCheckBoxPosition CheckBoxPosition { get { return position; } set { Set(ref position, value); } }
         public event EventHandler CheckedChanged;
 
         protected override void OnClick()
@@ -695,24 +698,36 @@ namespace DevComponents.DotNetBar
                     if (i != this && i is CheckBoxItem && ((CheckBoxItem)i).CheckBoxStyle == eCheckBoxStyle.RadioButton) ((CheckBoxItem)i).Checked = false;
         }
 
-        internal override Control CreateControl()
+        /// <summary>The view holds a CheckBox or a RadioButton, swapped when CheckBoxStyle changes.</summary>
+        internal override Control CreateControl() { return new Panel() { Margin = Padding.Empty }; }
+
+        private ButtonBase NewBox()
         {
             ButtonBase b;
-            if (CheckBoxStyle == eCheckBoxStyle.RadioButton) b = new RadioButton() { AutoCheck = false };
+            if (style == eCheckBoxStyle.RadioButton) b = new RadioButton() { AutoCheck = false };
             else b = new CheckBox() { AutoCheck = false };
             b.TabStop = false;
-            b.Margin = Padding.Empty;
+            b.Dock = DockStyle.Fill;
             b.Click += delegate { RaiseClick(); };
             b.MouseEnter += delegate { RaiseMouseEnter(); };
             return b;
         }
+
         internal override void UpdateControl(Control c)
         {
-            c.Text = Ui.Plain(Text);
-            ContentAlignment a = CheckBoxPosition == eCheckBoxPosition.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
-            if (c is CheckBox) { ((CheckBox)c).Checked = isChecked; ((CheckBox)c).CheckAlign = a; }
-            if (c is RadioButton) { ((RadioButton)c).Checked = isChecked; ((RadioButton)c).CheckAlign = a; }
-            Size ts = TextRenderer.MeasureText(c.Text.Length == 0 ? " " : c.Text, c.Font);
+            Control b = c.Controls.Count > 0 ? c.Controls[0] : null;
+            if (b == null || (b is RadioButton) != (style == eCheckBoxStyle.RadioButton))
+            {
+                if (b != null) b.Dispose();
+                b = NewBox();
+                c.Controls.Add(b);
+            }
+            b.Text = Ui.Plain(Text);
+            ContentAlignment a = position == eCheckBoxPosition.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+            if (b is CheckBox) { ((CheckBox)b).Checked = isChecked; ((CheckBox)b).CheckAlign = a; }
+            if (b is RadioButton) { ((RadioButton)b).Checked = isChecked; ((RadioButton)b).CheckAlign = a; }
+            Ui.Tip.SetToolTip(b, Tooltip);
+            Size ts = TextRenderer.MeasureText(b.Text.Length == 0 ? " " : b.Text, b.Font);
             Size s = new Size(ts.Width + 26, Math.Max(20, ts.Height + 4));
             if (c.Size != s) c.Size = s;
             base.UpdateControl(c);
@@ -729,6 +744,7 @@ namespace DevComponents.DotNetBar
     public class LabelItem : BaseItem
     {
         private Color backColor, foreColor;
+        private StringAlignment alignment;
         public LabelItem() { }
         public LabelItem(string name, string text) { Name = name; Text = text; }
         public Color BackColor { get { return backColor; } set { backColor = value; Changed(); } }
@@ -740,7 +756,7 @@ namespace DevComponents.DotNetBar
         public int PaddingRight { get; set; }
         public int PaddingTop { get; set; }
         public Color SingleLineColor { get; set; }
-        public StringAlignment TextAlignment { get; set; }
+        public StringAlignment TextAlignment { get { return alignment; } set { Set(ref alignment, value); } }
 
         internal override void UpdateControl(Control c)
         {
@@ -768,10 +784,10 @@ namespace DevComponents.DotNetBar
     public class TextBoxItem : BaseItem
     {
         private string controlText = "";
-        public TextBoxItem() { MaxLength = 32767; }
+        private int maxLength = 32767, textBoxWidth;
         public string ControlText { get { return controlText; } set { controlText = value ?? ""; Changed(); } }
-        public int MaxLength { get; set; }
-        public int TextBoxWidth { get; set; }
+        public int MaxLength { get { return maxLength; } set { Set(ref maxLength, value); } }
+        public int TextBoxWidth { get { return textBoxWidth; } set { Set(ref textBoxWidth, value); } }
 
         private int BoxWidth { get { return Math.Max(64, TextBoxWidth); } }
         private void Typed(string s) { if (s != controlText) { controlText = s; Changed(); } }
@@ -810,8 +826,9 @@ namespace DevComponents.DotNetBar
     /// <summary>A slider (track bar) with an optional caption.</summary>
     public class SliderItem : BaseItem
     {
-        private int minimum, maximum = 100, value;
-        public SliderItem() { Width = 136; }
+        private int minimum, maximum = 100, value, width = 136;
+        private eSliderLabelPosition labelPosition;
+        private Color textColor;
         public int Minimum { get { return minimum; } set { minimum = value; if (maximum < value) maximum = value; Value = this.value; Changed(); } }
         public int Maximum { get { return maximum; } set { maximum = value; if (minimum > value) minimum = value; Value = this.value; Changed(); } }
         public int Value
@@ -826,9 +843,9 @@ namespace DevComponents.DotNetBar
                 if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
             }
         }
-        public new int Width { get; set; }
-        public eSliderLabelPosition LabelPosition { get; set; }
-        public Color TextColor { get; set; }
+        public new int Width { get { return width; } set { Set(ref width, value); } }
+        public eSliderLabelPosition LabelPosition { get { return labelPosition; } set { Set(ref labelPosition, value); } }
+        public Color TextColor { get { return textColor; } set { Set(ref textColor, value); } }
         public event EventHandler ValueChanged;
 
         internal override Control CreateControl() { return new SliderView(this); }
@@ -874,7 +891,8 @@ namespace DevComponents.DotNetBar
                 if (!item.TextColor.IsEmpty) label.ForeColor = item.TextColor;
                 label.Visible = label.Text.Length > 0;
                 label.Dock = item.LabelPosition == eSliderLabelPosition.Bottom ? DockStyle.Bottom : DockStyle.Top;
-                Size = new Size(Math.Max(40, item.Width), 26 + (label.Visible ? 15 : 0));
+                Size s = new Size(Math.Max(40, item.width), 26 + (label.Visible ? 15 : 0));
+                if (Size != s) { Size = s; Ui.Relayout(this); }
                 Ui.Tip.SetToolTip(bar, item.Tooltip);
             }
         }
@@ -919,11 +937,13 @@ namespace DevComponents.DotNetBar
     /// <summary>Groups its sub-items in a row or column; in menus they are listed in place.</summary>
     public class ItemContainer : BaseItem
     {
-        public ItemContainer() { BackgroundStyle = new ElementStyle(); ItemSpacing = 2; }
-        public eOrientation LayoutOrientation { get; set; }
+        private eOrientation orientation;
+        private int itemSpacing = 2;
+        public ItemContainer() { BackgroundStyle = new ElementStyle(); }
+        public eOrientation LayoutOrientation { get { return orientation; } set { Set(ref orientation, value); } }
         public Size MinimumSize { get; set; }
         public ElementStyle BackgroundStyle { get; private set; }
-        public int ItemSpacing { get; set; }
+        public int ItemSpacing { get { return itemSpacing; } set { Set(ref itemSpacing, value); } }
         public eHorizontalItemsAlignment HorizontalItemAlignment { get; set; }
         public eVerticalItemsAlignment VerticalItemAlignment { get; set; }
 
@@ -932,13 +952,19 @@ namespace DevComponents.DotNetBar
         internal override Control CreateControl()
         {
             ItemsPanel p = new ItemsPanel();
-            p.Vertical = LayoutOrientation == eOrientation.Vertical;
-            p.Spacing = ItemSpacing;
             p.SetItems(SubItems);
             return p;
         }
         internal override void UpdateControl(Control c)
         {
+            ItemsPanel p = (ItemsPanel)c;
+            bool vertical = orientation == eOrientation.Vertical && !(this is GalleryContainer);
+            if (p.Vertical != vertical || p.Spacing != itemSpacing)
+            {
+                p.Vertical = vertical;
+                p.Spacing = itemSpacing;
+                p.PerformLayout();
+            }
             if (!BackgroundStyle.BackColor.IsEmpty) c.BackColor = BackgroundStyle.BackColor;
             bool layout = c.Visible != Visible && c.Parent != null;
             c.Visible = Visible;
