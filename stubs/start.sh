@@ -19,6 +19,9 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/8731) 2>/dev/null; then
 fi
 
 export MONO_IOMAP=all
+# The program keeps its updater batch file in its install folder under ProgramFiles.
+export ProgramFiles="${ProgramFiles:-$HOME/.local/share/ProgramFiles}"
+mkdir -p "$ProgramFiles/Cymenia/IxvoLio"
 run=()
 [ -n "${DISPLAY:-}" ] || run=(xvfb-run -a)
 "${run[@]}" mono "$root/src/bin/Debug/net48/IxvoLio.exe" "$@"
