@@ -294,7 +294,11 @@ namespace DevComponents.DotNetBar
         public void BeginInit() { }
         public void EndInit() { PerformLayout(); }
 
-        internal void RaiseItemClick(BaseItem item) { if (ItemClick != null) ItemClick(item, EventArgs.Empty); }
+        internal void RaiseItemClick(BaseItem item)
+        {
+            if (ItemClick != null) ItemClick(item, EventArgs.Empty);
+            if (Manager != null) Manager.RaiseItemClick(item);
+        }
 
         private void OnItemsChanged()
         {
@@ -476,8 +480,7 @@ namespace DevComponents.DotNetBar
             else d.Visible = false;
         }
 
-        // Referenced so that the compiler does not warn about events src subscribes to but that
-        // nothing here has reason to raise.
+        /// <summary>Raised by a context menu bar before it shows a popup.</summary>
         internal void RaisePopup()
         {
             if (PopupShowing != null) PopupShowing(this, EventArgs.Empty);
@@ -620,16 +623,14 @@ namespace DevComponents.DotNetBar
 
         public event DockTabClosingEventHandler DockTabClosing;
         public event EventHandler ItemClick;
+#pragma warning disable 67 // bars are never torn off here
         public event EventHandler BarTearOff;
+#pragma warning restore 67
         public event DockTabChangeEventHandler DockTabChange;
 
         internal void RaiseDockTabChange(Bar bar, DockTabChangeEventArgs e) { if (DockTabChange != null) DockTabChange(bar, e); }
         internal void RaiseDockTabClosing(Bar bar, DockTabClosingEventArgs e) { if (DockTabClosing != null) DockTabClosing(bar, e); }
-        internal void RaiseOthers()
-        {
-            if (ItemClick != null) ItemClick(this, EventArgs.Empty);
-            if (BarTearOff != null) BarTearOff(this, EventArgs.Empty);
-        }
+        internal void RaiseItemClick(BaseItem item) { if (ItemClick != null) ItemClick(item, EventArgs.Empty); }
     }
 
     /// <summary>A panel painted with the gradient of its Style; its Text is drawn too.</summary>

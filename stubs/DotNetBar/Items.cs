@@ -102,6 +102,13 @@ namespace DevComponents.DotNetBar
                 }
                 ToolStripItem t = it.NewMenuItem();
                 if (t == null) continue;
+                if (t is ToolStripControlHost)
+                {
+                    // Mono's ToolStripControlHost finalizer disposes the hosted control and lays out
+                    // its menu on the finalizer thread, which crashes; menus are disposed explicitly.
+                    GC.SuppressFinalize(t);
+                    GC.SuppressFinalize(((ToolStripControlHost)t).Control);
+                }
                 if (it.BeginGroup && coll.Count > 0) coll.Add(new ToolStripSeparator() { Available = it.Visible });
                 coll.Add(t);
             }
@@ -1063,7 +1070,6 @@ namespace DevComponents.DotNetBar
         /// <summary>Repaints the tab and the control it shows.</summary>
         public override void Refresh()
         {
-            base.Refresh();
             if (control != null && !control.IsDisposed) control.Refresh();
             if (Bar != null) Bar.Invalidate();
         }
