@@ -473,7 +473,6 @@ namespace DevComponents.DotNetBar
         private eImagePosition imagePosition;
 
         public ButtonItem() { ShowSubItems = true; AutoCollapseOnClick = true; ImagePaddingHorizontal = 8; }
-        public ButtonItem(string name, string text) : this() { Name = name; Text = text; }
 
         public eButtonStyle ButtonStyle { get { return buttonStyle; } set { Set(ref buttonStyle, value); } }
         public Image Image { get { return image; } set { image = value; Changed(); } }
@@ -673,8 +672,6 @@ namespace DevComponents.DotNetBar
         private bool isChecked;
         private eCheckBoxStyle style;
         private eCheckBoxPosition position;
-        public CheckBoxItem() { }
-        public CheckBoxItem(string name, string text) { Name = name; Text = text; }
 
         public bool Checked
         {
@@ -684,7 +681,6 @@ namespace DevComponents.DotNetBar
                 if (isChecked == value) return;
                 isChecked = value;
                 Changed();
-                if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty);
             }
         }
         public CheckState CheckState
@@ -694,7 +690,6 @@ namespace DevComponents.DotNetBar
         }
         public eCheckBoxStyle CheckBoxStyle { get { return style; } set { Set(ref style, value); } }
         public eCheckBoxPosition CheckBoxPosition { get { return position; } set { Set(ref position, value); } }
-        public event EventHandler CheckedChanged;
 
         protected override void OnClick()
         {
@@ -752,8 +747,6 @@ namespace DevComponents.DotNetBar
     {
         private Color backColor, foreColor;
         private StringAlignment alignment;
-        public LabelItem() { }
-        public LabelItem(string name, string text) { Name = name; Text = text; }
         public Color BackColor { get { return backColor; } set { backColor = value; Changed(); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Changed(); } }
         public eBorderSide BorderSide { get; set; }
@@ -1037,8 +1030,6 @@ namespace DevComponents.DotNetBar
     public class DockContainerItem : BaseItem
     {
         private Control control;
-        public DockContainerItem() { }
-        public DockContainerItem(string name, string text) { Name = name; Text = text; }
 
         internal Bar Bar { get { return Host as Bar; } }
 
