@@ -22,6 +22,11 @@ export MONO_IOMAP=all
 # The program keeps its updater batch file in its install folder under ProgramFiles.
 export ProgramFiles="${ProgramFiles:-$HOME/.local/share/ProgramFiles}"
 mkdir -p "$ProgramFiles/Cymenia/IxvoLio"
+# The program keeps its usage data (Configs.dat) in its working folder: like the Windows
+# shortcut, start it in the install folder, with the files named on the command line made absolute.
+files=()
+for f in "$@"; do files+=("$(realpath -m -- "$f")"); done
+cd "$root/src/bin/Debug/net48"
 run=()
 [ -n "${DISPLAY:-}" ] || run=(xvfb-run -a)
-"${run[@]}" mono "$root/src/bin/Debug/net48/IxvoLio.exe" "$@"
+"${run[@]}" mono IxvoLio.exe "${files[@]}"

@@ -75,6 +75,12 @@ namespace RDLib
             set { textBoxPassword.Text = value ?? ""; }
         }
 
+        /// <summary>Shown on the main window's thread, from whichever thread asks (the start-up's worker).</summary>
+        public new DialogResult ShowDialog()
+        {
+            return UIComponents.UIThread.ShowModal(() => base.ShowDialog());
+        }
+
         /// <summary>Captions the Activate button "OK" (Help > Change User).</summary>
         public void SetActivateButtonCaptionOK()
         {

@@ -22,8 +22,8 @@ namespace UIComponents
 
         public void ShowMessageModal(string message, string caption, UIMessageBoxButtons buttons)
         {
-            dialogResult = MessageBox.Show(message, caption,
-                buttons == UIMessageBoxButtons.YesNo ? MessageBoxButtons.YesNo : MessageBoxButtons.OK);
+            dialogResult = UIThread.ShowModal(() => MessageBox.Show(message, caption,
+                buttons == UIMessageBoxButtons.YesNo ? MessageBoxButtons.YesNo : MessageBoxButtons.OK));
         }
 
         public DialogResult GetDialogResult()
