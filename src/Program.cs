@@ -58,6 +58,9 @@ namespace IxvoLio
         [STAThread]
         private static void Main(string[] args)
         {
+            // Mono makes the control that WinForms' synchronization context posts through on the first
+            // thread to use it: this one, not the splash thread, which pumps no messages.
+            WindowsFormsSynchronizationContext.AutoInstall = true;
             // Started before the application object exists, so the splash is up while MainFormUI
             // is constructed.
             splashThread = new Thread(SplashUp);

@@ -69,6 +69,12 @@ namespace IxvoLio.Tests
         /// </summary>
         public static string Answer(DialogResult result, Action action)
         {
+            return Answer(f => result, action);
+        }
+
+        /// <summary>Answers each modal form with what decide gives for it (its text seen so far).</summary>
+        public static string Answer(Func<string, DialogResult> decide, Action action)
+        {
             string seen = "";
             Timer timer = new Timer();
             timer.Interval = 100;
@@ -79,7 +85,7 @@ namespace IxvoLio.Tests
                     if (f.Modal && f.Visible)
                     {
                         seen += f.Text + ": " + AllText(f) + "\n";
-                        f.DialogResult = result;
+                        f.DialogResult = decide(seen);
                         f.Close();
                         break;
                     }
