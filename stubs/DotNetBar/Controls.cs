@@ -18,6 +18,21 @@ namespace DevComponents.DotNetBar
         public int TopRightCornerSize { get; set; }
         public int BottomLeftCornerSize { get; set; }
         public int BottomRightCornerSize { get; set; }
+
+        /// <summary>
+        /// Under Mono, an application's main form that is disabled before it is shown keeps its
+        /// window disabled when it is enabled again (Mono passes the change on only for forms
+        /// without an application context), so clicks no longer reach its controls. The change
+        /// is passed on here; elsewhere the type is absent and nothing happens.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            Type xplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+            if (xplatUI != null && IsHandleCreated)
+                xplatUI.GetMethod("EnableWindow", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { Handle, Enabled });
+        }
     }
 
     /// <summary>
