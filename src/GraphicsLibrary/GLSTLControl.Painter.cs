@@ -181,7 +181,10 @@ namespace GraphicsLibrary
                 {
                     for (int f = 0; f < pp.depth.Length; f++)
                     {
-                        if (fill && !pp.front[f] && !DrawBackFaces)
+                        // A clipped model shows its inside through the cut
+                        if (fill && !pp.front[f] && !DrawBackFaces && !clipEnabled)
+                            continue;
+                        if (IsClipped(pp.part, f))
                             continue;
                         if (pp.part.normals[f * 3] == 0 && pp.part.normals[f * 3 + 1] == 0 && pp.part.normals[f * 3 + 2] == 0)
                             continue;
@@ -194,7 +197,7 @@ namespace GraphicsLibrary
                     GLStlPart p = pp.part;
                     for (int e = 0; e < p.EdgeCount; e++)
                     {
-                        if (!EdgeFacesViewer(pp, e) || !IsOutlineEdge(pp, e))
+                        if (!EdgeFacesViewer(pp, e) || !IsOutlineEdge(pp, e) || IsClipped(p, p.edgeFacet0[e]))
                             continue;
                         int f1 = p.edgeFacet1[e];
                         float d = pp.depth[p.edgeFacet0[e]];

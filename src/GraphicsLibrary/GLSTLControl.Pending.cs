@@ -4,7 +4,7 @@ namespace GraphicsLibrary
 {
     /// <summary>
     /// Members of the engine's second part (measurements, analysis, explode, animation, part
-    /// editing, the property panel and slides). Each keeps the signature its callers use.
+    /// editing and slides). Each keeps the signature its callers use.
     /// </summary>
     public partial class GLSTLControl
     {
@@ -43,13 +43,6 @@ namespace GraphicsLibrary
         // not NoAnimation; it returns 0 when the animation is over.
         public void SetAnimationType(eAnimationTypes newAnimationType) { throw new NotImplementedException(); }
         private int AnimateNextFrame() { throw new NotImplementedException(); }
-
-        // Property panel and dialogs
-        public void InitObjectPropertyControl(ref GLObjectPropertyControl objPropCtrl) { throw new NotImplementedException(); }
-        public bool LaunchObjPropertyDlg() { throw new NotImplementedException(); }
-        public void UdpatePropertyPanel() { throw new NotImplementedException(); }
-        public void HideObjPropDialog() { throw new NotImplementedException(); }
-        public void CloseAllOpenDialogs() { throw new NotImplementedException(); }
 
         // Slides
         public void CreateSlide() { throw new NotImplementedException(); }

@@ -491,15 +491,34 @@ namespace DevComponents.DotNetBar
         public ContextMenuBar() { Visible = false; }
         internal override bool ShowsItems { get { return false; } }
 
-        /// <summary>A right click on the control raises item's PopupShowing and shows its sub-items.</summary>
+        private static readonly Dictionary<Control, BaseItem> menus = new Dictionary<Control, BaseItem>();
+        private static readonly HashSet<KeyValuePair<Control, Control>> hooked = new HashSet<KeyValuePair<Control, Control>>();
+
+        /// <summary>
+        /// A right click on the control, or on a control inside it that has no menu of its own (as
+        /// Windows passes WM_CONTEXTMENU up to the parent), raises item's PopupShowing and shows
+        /// its sub-items.
+        /// </summary>
         public void SetContextMenuEx(Control control, BaseItem item)
         {
-            control.MouseUp += delegate (object sender, MouseEventArgs e)
+            menus[control] = item;
+            Hook(control, control);
+        }
+
+        private void Hook(Control c, Control owner)
+        {
+            if (!hooked.Add(new KeyValuePair<Control, Control>(c, owner))) return;
+            c.MouseUp += delegate (object sender, MouseEventArgs e)
             {
-                if (e.Button != MouseButtons.Right || item == null) return;
+                Control n = c;
+                while (n != null && !menus.ContainsKey(n)) n = n.Parent;
+                BaseItem item;
+                if (e.Button != MouseButtons.Right || n != owner || !menus.TryGetValue(owner, out item) || item == null) return;
                 RaisePopup();
-                item.ShowPopup(control, e.Location);
+                item.ShowPopup(c, e.Location);
             };
+            c.ControlAdded += delegate (object sender, ControlEventArgs e) { Hook(e.Control, owner); };
+            foreach (Control k in c.Controls) Hook(k, owner);
         }
     }
 
