@@ -52,9 +52,6 @@ namespace GraphicsLibrary
         public bool SelectPart(string partName, ref string errorMessage) { throw new NotImplementedException(); }
         public void UpdateUIValues() { throw new NotImplementedException(); }
         public void CopyData() { throw new NotImplementedException(); }
-        public void InitQuickQuoteClient(ref QuoteUIData quoteUIData) { throw new NotImplementedException(); }
-        public void QuoteUIValues() { throw new NotImplementedException(); }
-        public void BringToFrontQuickQuote(bool expand) { throw new NotImplementedException(); }
         public void BringToFrontAssemblyInfo() { throw new NotImplementedException(); }
         public void BringToFrontPhysicalPropInfo() { throw new NotImplementedException(); }
         public void BringToFrontVisualPropInfo() { throw new NotImplementedException(); }
