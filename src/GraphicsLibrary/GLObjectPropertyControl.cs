@@ -52,16 +52,12 @@ namespace GraphicsLibrary
         private static readonly string[] controllerNames = { "Mirroring", "Alignment", "Explode", "Light And Material", "Clip Planes", "Slides" };
         private static readonly string[] renderModes = { "Shaded", "Shaded and Edged", "Wireframe", "Outlined" };
 
-        /// <summary>Lets the Quick Quote part fill tabPageQuickQuote when the panel is made.</summary>
-        partial void BuildQuickQuotePage();
-
         public GLObjectPropertyControl()
         {
             tabControl = new TabControl();
             tabControl.Dock = DockStyle.Fill;
             tabPageQuickQuote = new TabPage("Quick Quote");
             BuildPages();
-            BuildQuickQuotePage();
             Controls.Add(tabControl);
         }
 
