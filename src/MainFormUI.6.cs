@@ -179,13 +179,17 @@ namespace IxvoLio
             if (currentOpenGLContainer.ReadInStlFile(filenameIn, this.defaultUnitSystem, ref errorMessage) == false)
             {
                 this.Cursor = Cursors.Default;
-                StatusMessage(errorMessage + " " + filenameIn);
+                string loadError = errorMessage + " " + filenameIn;
+                StatusMessage(loadError);
                 this.Cursor = Cursors.Default;
 
                 // A failed read with fileCnt of 1 closes the selected viewer. Single-part opens
                 // always pass 1, so the window created for a failed file is removed.
                 if (fileCnt == 1)
                     CloseForm(false);
+                // The viewer left current keeps the error for the status refreshes that follow
+                if (currentOpenGLContainer != null)
+                    currentOpenGLContainer.SetStatusMessage(loadError);
 
                 EndRefreshing();
                 CursorDefault();

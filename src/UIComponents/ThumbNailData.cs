@@ -28,7 +28,8 @@ namespace UIComponents
         /// </summary>
         public ThumbNailData(string folderIn)
         {
-            folder = folderIn ?? "";
+            // The pictures are read by path (new Bitmap), which maps no "\" where "/" separates
+            folder = (folderIn ?? "").Replace('\\', Path.DirectorySeparatorChar);
             for (int i = 0; i < MaxEntries; i++)
             {
                 thumbFiles[i] = "";
@@ -110,6 +111,7 @@ namespace UIComponents
         /// </summary>
         public static void Add(string folder, Image thumbnail, string toolTip)
         {
+            folder = folder.Replace('\\', Path.DirectorySeparatorChar);
             Directory.CreateDirectory(folder);
             List<string> existing = ListEntries(folder);
             foreach (string e in existing)

@@ -397,6 +397,7 @@ namespace DevComponents.DotNetBar
             Rectangle body = DockTabAlignment == eTabStripAlignment.Bottom
                 ? new Rectangle(0, 0, Width, Math.Max(0, Height - TabHeight))
                 : new Rectangle(0, TabHeight, Width, Math.Max(0, Height - TabHeight));
+            laying = true;
             foreach (BaseItem i in Items)
             {
                 DockContainerItem d = i as DockContainerItem;
@@ -406,7 +407,11 @@ namespace DevComponents.DotNetBar
                 if (show) d.Control.Bounds = body;
                 if (d.Control.Visible != show) d.Control.Visible = show;
             }
+            laying = false;
         }
+
+        // Mono paints at once when a control's Visible changes; PostRender then waits for a later paint
+        private bool laying;
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -415,7 +420,8 @@ namespace DevComponents.DotNetBar
             using (SolidBrush b = new SolidBrush(back)) e.Graphics.FillRectangle(b, ClientRectangle);
             if (DockMode) PaintTabs(e.Graphics);
             base.OnPaint(e);
-            if (PostRender != null) PostRender(this, new RenderBarEventArgs(e.Graphics));
+            if (laying) Invalidate();
+            else if (PostRender != null) PostRender(this, new RenderBarEventArgs(e.Graphics));
         }
 
         private void PaintTabs(Graphics g)
