@@ -186,7 +186,8 @@ namespace GraphicsLibrary
                         if (pp.part.normals[f * 3] == 0 && pp.part.normals[f * 3 + 1] == 0 && pp.part.normals[f * 3 + 2] == 0)
                             continue;
                         items.Add(new PaintItem { part = pi, facet = f, edge = -1 });
-                        keys.Add(pp.depth[f]);
+                        // Filled back faces go first: a closed solid's front faces hide them
+                        keys.Add(fill && !pp.front[f] ? pp.depth[f] - 4 * EyeDistance : pp.depth[f]);
                     }
                 }
                 if (sortedEdges)
