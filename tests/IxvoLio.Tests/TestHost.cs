@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using IxvoLio;
 
+// The forms of all tests live on one UI thread at a time: WinForms under Mono deadlocks across
+// test classes run in parallel.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IxvoLio.Tests
 {
     /// <summary>
@@ -22,6 +26,28 @@ namespace IxvoLio.Tests
         {
             string[] noStlFiles = null;
             return new MainFormUI(noStlFiles);
+        }
+
+        /// <summary>
+        /// A shown main form behind a stored registration (as a test stores it through RDLib),
+        /// once its start-up has read the registration.
+        /// </summary>
+        public static MainFormUI NewRegisteredForm()
+        {
+            string folder = Path.Combine(BinFolder, "RecentFiles");
+            Directory.CreateDirectory(folder);
+            RDLib.IRepIO rep = new RDLib.IRepIO(folder, "<RDLIB_KEY>");
+            rep.GetParams.UserName = "demo@ixvolio.test";
+            rep.GetParams.UserPassword = "demo";
+            rep.GetParams.SetRegistrationData("test registration");
+            rep.WriteData();
+            MainFormUI form = NewForm();
+            form.Show();
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (Field<object>(form, "intRepParams") == null && DateTime.Now < end)
+                Application.DoEvents();
+            Application.DoEvents();
+            return form;
         }
 
         public static T Field<T>(object target, string name)
