@@ -7,6 +7,8 @@ namespace GraphicsLibrary
     {
         UD_NONE,
         UD_ADDPART,
+        UD_DELETEPART,
+        UD_CUTPART,
         NONE = UD_NONE
     }
 
