@@ -60,6 +60,10 @@ namespace IxvoLio
         {
             // Started before the application object exists, so the splash is up while MainFormUI
             // is constructed.
+            // Mono binds every WindowsFormsSynchronizationContext to the thread that makes the first
+            // one: make it here, or it is the splash thread, which ends, and posts to the UI thread
+            // (background worker progress, a second launch's files) are lost.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             splashThread = new Thread(SplashUp);
             splashThread.Start();
             NetworkChange.NetworkAvailabilityChanged
