@@ -132,7 +132,24 @@ namespace DevComponents.DotNetBar
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
+            RelayDrops(e.Control);
             PerformLayout();
+        }
+
+        /// <summary>
+        /// Files dragged over any part of the ribbon (its tab rows, panels and bars are child
+        /// controls) reach the ribbon's own drag events while its AllowDrop is set.
+        /// </summary>
+        private void RelayDrops(Control c)
+        {
+            c.AllowDrop = true;
+            c.DragEnter += (s, e) => { if (AllowDrop) OnDragEnter(e); };
+            c.DragOver += (s, e) => { if (AllowDrop) OnDragOver(e); };
+            c.DragDrop += (s, e) => { if (AllowDrop) OnDragDrop(e); };
+            c.DragLeave += (s, e) => { if (AllowDrop) OnDragLeave(e); };
+            c.ControlAdded += (s, e) => RelayDrops(e.Control);
+            foreach (Control child in c.Controls)
+                RelayDrops(child);
         }
 
         protected override void OnLayout(LayoutEventArgs levent)
