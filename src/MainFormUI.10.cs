@@ -313,7 +313,7 @@ namespace IxvoLio
 
 		private void buttonItemHelpContents_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start(userPreferences.URL_IxvoLioHelp);
+			LaunchWebSite(userPreferences.URL_IxvoLioHelp);
 			StatusMessage("Help documentation launched...");
 		}
 		#endregion

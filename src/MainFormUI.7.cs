@@ -675,7 +675,7 @@ namespace IxvoLio
 
         private void buttonItemVisitQP_Click(object sender, System.EventArgs e)
         {
-            Process.Start("www.cymenia.com");
+            LaunchWebSite("www.cymenia.com");
         }
 
         private void buttonItemStartNew_Click(object sender, System.EventArgs e)
@@ -897,12 +897,14 @@ namespace IxvoLio
         
         /// <summary>
         /// The wait cursor covers only the launch call. Process.Start hands the URL to the shell's
-        /// default handler and does not wait for it to finish.
+        /// default handler and does not wait for it to finish. With no handler (no browser) the
+        /// status bar says so.
         /// </summary>
         private void LaunchWebSite(string url)
         {
             CursorWait();
-            Process.Start(url);
+            try { Process.Start(url); }
+            catch (Exception exception) { StatusMessage("Could not open " + url + ": " + exception.Message); }
             CursorDefault();
         }
 
