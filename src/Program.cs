@@ -58,15 +58,12 @@ namespace IxvoLio
         [STAThread]
         private static void Main(string[] args)
         {
-            // Mono makes the control that WinForms' synchronization context posts through on the first
-            // thread to use it: this one, not the splash thread, which pumps no messages.
-            WindowsFormsSynchronizationContext.AutoInstall = true;
-            // Started before the application object exists, so the splash is up while MainFormUI
-            // is constructed.
             // Mono binds every WindowsFormsSynchronizationContext to the thread that makes the first
             // one: make it here, or it is the splash thread, which ends, and posts to the UI thread
             // (background worker progress, a second launch's files) are lost.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            // Started before the application object exists, so the splash is up while MainFormUI
+            // is constructed.
             splashThread = new Thread(SplashUp);
             splashThread.Start();
             NetworkChange.NetworkAvailabilityChanged
