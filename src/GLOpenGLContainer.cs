@@ -295,6 +295,7 @@ namespace IxvoLio
                 return quoteNew;
             }
 
+            SynchronizationContext uiContext = SynchronizationContext.Current;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -310,6 +311,9 @@ namespace IxvoLio
 
                 string msg = "";
 
+                // Under Mono a WCF client called on the UI thread keeps each connection until the
+                // message loop runs again, so the calls below run without the UI's context.
+                SynchronizationContext.SetSynchronizationContext(null);
                 QuickQuoteClient qq = null;
                 qq = new QuickQuoteClient();
                 qq.ClientCredentials.UserName.UserName = this.userLoginID;
@@ -427,6 +431,7 @@ namespace IxvoLio
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(uiContext);
                 progressDlg.SetProgress(100);                
                 // Holds the dialog at 100% for half a second so the user sees it finish. This
                 // blocks the UI thread for that time.

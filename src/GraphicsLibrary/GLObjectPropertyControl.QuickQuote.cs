@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -315,10 +316,12 @@ namespace GraphicsLibrary
             quoteUIData.finish = (string)comboBoxQQFinish.SelectedItem ?? "";
             quoteUIData.leadTime = (string)comboBoxQQLeadTime.SelectedItem ?? "";
             quoteUIData.noOfColors = (int)numericQQColours.Value;
-            quoteUIData.partList.Clear();
+            // A new list: the viewer's upload worker may still be sending the previous one.
+            ArrayList parts = new ArrayList();
             if (openGLCtrl != null)
                 foreach (GLStlPart part in openGLCtrl.assembly.assembly)
-                    quoteUIData.partList.Add(MakeQuotePart(part, openGLCtrl.assembly.unitSystem));
+                    parts.Add(MakeQuotePart(part, openGLCtrl.assembly.unitSystem));
+            quoteUIData.partList = parts;
 
             quoteUIData.uploadFiles = quoteUIData.quoteID == "" || quoteUIData.quoteID == "0"
                                       || quoteUIData.GetProcessID(quoteUIData.process) != quoteUIData.processID;

@@ -101,6 +101,10 @@ namespace IxvoLio.Tests
         private static string AllText(Control c)
         {
             string text = "";
+            // Mono's MessageBox draws its message itself: it is in a private field.
+            FieldInfo message = c.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (message != null)
+                text += message.GetValue(c) + " ";
             foreach (Control child in c.Controls)
                 text += child.Text + " " + AllText(child);
             return text;
