@@ -28,7 +28,9 @@ namespace UIComponents
         /// </summary>
         public ThumbNailData(string folderIn)
         {
-            folder = folderIn ?? "";
+            // The program names the folder with "\" (MainFormUI.5.cs); GDI+ outside Windows opens
+            // only paths with the system's own separator.
+            folder = (folderIn ?? "").Replace('\\', Path.DirectorySeparatorChar);
             for (int i = 0; i < MaxEntries; i++)
             {
                 thumbFiles[i] = "";
@@ -110,6 +112,7 @@ namespace UIComponents
         /// </summary>
         public static void Add(string folder, Image thumbnail, string toolTip)
         {
+            folder = folder.Replace('\\', Path.DirectorySeparatorChar);
             Directory.CreateDirectory(folder);
             List<string> existing = ListEntries(folder);
             foreach (string e in existing)
