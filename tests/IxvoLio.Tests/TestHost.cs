@@ -98,6 +98,42 @@ namespace IxvoLio.Tests
             return seen;
         }
 
+        /// <summary>
+        /// Like Answer, but presses the button with that text in each modal form (the file drop
+        /// dialog's choices, Yes / No) and returns the texts it saw.
+        /// </summary>
+        public static string Press(string buttonText, Action action)
+        {
+            string seen = "";
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.Visible)
+                    {
+                        seen += f.Text + ": " + AllText(f) + "\n";
+                        foreach (Control c in f.Controls)
+                            if (c is Button && c.Text == buttonText)
+                                ((Button)c).PerformClick();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
         private static string AllText(Control c)
         {
             string text = "";
