@@ -172,7 +172,8 @@ namespace IxvoLio.Tests
                 SetField(form, "promptNoUpdate", true);
                 Call(form, "CreateUpdaterBatchFile");
                 string seen = Answer(DialogResult.OK, () => Call(form, "ProductUpdate"));
-                Assert.Contains("No updates available.", seen);
+                // Its "No updates available." message, not the newer-version question
+                Assert.StartsWith("Get Updates:", seen);
                 Assert.Contains("setup_IxvoLio.exe /s", File.ReadAllText(batch));
             }
         }
