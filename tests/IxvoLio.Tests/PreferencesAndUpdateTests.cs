@@ -173,7 +173,8 @@ namespace IxvoLio.Tests
                 Call(form, "CreateUpdaterBatchFile");
                 string seen = Answer(DialogResult.OK, () => Call(form, "ProductUpdate"));
                 // Its "No updates available." message, not the newer-version question
-                Assert.StartsWith("Get Updates:", seen);
+                Assert.Contains("Get Updates:", seen);
+                Assert.DoesNotContain("Newer Version", seen);
                 Assert.Contains("setup_IxvoLio.exe /s", File.ReadAllText(batch));
             }
         }

@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using IxvoLio;
 
+// Mono's WinForms crashes now and then (corrupted lists in native code) when test classes build
+// forms on several threads at once: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IxvoLio.Tests
 {
     /// <summary>
