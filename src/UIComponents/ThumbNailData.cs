@@ -28,7 +28,8 @@ namespace UIComponents
         /// </summary>
         public ThumbNailData(string folderIn)
         {
-            // The pictures are read by path (new Bitmap), which maps no "\" where "/" separates
+            // The program names the folder with "\" (MainFormUI.5.cs); GDI+ outside Windows opens
+            // only paths with the system's own separator.
             folder = (folderIn ?? "").Replace('\\', Path.DirectorySeparatorChar);
             for (int i = 0; i < MaxEntries; i++)
             {

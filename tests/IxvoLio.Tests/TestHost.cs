@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using IxvoLio;
 
-// The forms of all tests live on one UI thread at a time: WinForms under Mono deadlocks across
-// test classes run in parallel.
+// Mono's WinForms crashes now and then (corrupted lists in native code) when test classes build
+// forms on several threads at once: the tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace IxvoLio.Tests
@@ -113,6 +113,42 @@ namespace IxvoLio.Tests
                         seen += f.Text + ": " + AllText(f) + "\n";
                         f.DialogResult = decide(seen);
                         f.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        /// <summary>
+        /// Like Answer, but presses the button with that text in each modal form (the file drop
+        /// dialog's choices, Yes / No) and returns the texts it saw.
+        /// </summary>
+        public static string Press(string buttonText, Action action)
+        {
+            string seen = "";
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.Visible)
+                    {
+                        seen += f.Text + ": " + AllText(f) + "\n";
+                        foreach (Control c in f.Controls)
+                            if (c is Button && c.Text == buttonText)
+                                ((Button)c).PerformClick();
                         break;
                     }
                 }
