@@ -618,7 +618,16 @@ namespace DevComponents.DotNetBar
             Margin = Padding.Empty;
             UseVisualStyleBackColor = false;
         }
-        protected override void OnClick(EventArgs e) { base.OnClick(e); item.ViewClicked(this); }
+        private DateTime lastClick;
+        // A Button raises no DoubleClick: a second click in the double-click time is one.
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            item.ViewClicked(this);
+            if ((DateTime.Now - lastClick).TotalMilliseconds <= SystemInformation.DoubleClickTime)
+                item.RaiseDoubleClick();
+            lastClick = DateTime.Now;
+        }
         protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); item.RaiseMouseEnter(); }
     }
 

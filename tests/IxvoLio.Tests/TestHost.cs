@@ -17,6 +17,21 @@ namespace IxvoLio.Tests
     /// </summary>
     public static class TestHost
     {
+        /// <summary>
+        /// Under Mono the first SOAP client (update check, reporting) puts the web configuration
+        /// system in place, which reads the entry program's configuration: here the test host's,
+        /// with no service endpoints. It is made to happen once here, and the program's
+        /// configuration (this assembly's, a copy of app.config) is put back.
+        /// </summary>
+        static TestHost()
+        {
+            FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object programConfiguration = configSystem == null ? null : configSystem.GetValue(null);
+            new IxvoLio.ProductAutoUpdater.ProductAutoUpdaterService().Dispose();
+            if (programConfiguration != null)
+                configSystem.SetValue(null, programConfiguration);
+        }
+
         public static string BinFolder
         {
             get { return Path.GetDirectoryName(typeof(MainFormUI).Assembly.Location); }
