@@ -37,8 +37,11 @@ namespace IxvoLio.Tests
             get { return Path.GetDirectoryName(typeof(MainFormUI).Assembly.Location); }
         }
 
+        /// <summary>The form as Program builds it, with the user settings at their defaults.</summary>
         public static MainFormUI NewForm()
         {
+            ((System.Configuration.ApplicationSettingsBase)typeof(MainFormUI).Assembly.GetType("IxvoLio.Properties.Settings")
+                .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null)).Reset();
             string[] noStlFiles = null;
             return new MainFormUI(noStlFiles);
         }

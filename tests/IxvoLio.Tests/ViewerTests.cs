@@ -213,6 +213,7 @@ namespace IxvoLio.Tests
         public void RenderModesAndDisplayToggles()
         {
             Call(form, "DoLoadSinglePart", new object[] { new[] { box } });
+            Engine.SetBackgroundColor(Color.Black, Color.Black);
             Func<Color, bool> part = c => Near(c, Engine.assembly[0].objectProperty.color) || (c.R < 150 && c.G < 150 && c.B < 170 && c.B > c.R);
             int solid = Count(View(), part);
             Click(form, "buttonItemDORenderWireframe");
