@@ -284,28 +284,72 @@ namespace GraphicsLibrary
         }
 
         /// <summary>
-        /// Groups of facets joined through gradual edges: the two facets' normals differ by more
-        /// than half a degree and less than reachAngle.
+        /// Groups of facets joined through gradual edges (the two facets' normals differ by more
+        /// than a degree and less than reachAngle). Coplanar facets are taken together as flat
+        /// patches first; a patch belongs to a blend when at least half its boundary is gradual
+        /// (the strips of a fillet), so that the flat faces a fillet runs into stay out.
         /// </summary>
         public static List<List<int>> BlendBands(GLStlPart p, PartTopology topo, float reachAngle)
         {
             if (reachAngle <= 0.0f)
                 reachAngle = 30.0f;
-            float cosHigh = (float)Math.Cos(0.5 * Math.PI / 180.0), cosLow = (float)Math.Cos(reachAngle * Math.PI / 180.0);
+            float cosLow = (float)Math.Cos(reachAngle * Math.PI / 180.0);
             int n = p.FacetCount;
+            // Flat patches
+            int[] patch = new int[n];
+            for (int f = 0; f < n; f++)
+                patch[f] = -1;
+            int patches = 0;
+            Stack<int> todo = new Stack<int>();
+            for (int start = 0; start < n; start++)
+            {
+                if (patch[start] >= 0)
+                    continue;
+                patch[start] = patches;
+                todo.Push(start);
+                while (todo.Count > 0)
+                {
+                    int f = todo.Pop();
+                    for (int c = 0; c < 3; c++)
+                    {
+                        int o = topo.Neighbour(f, c);
+                        if (o >= 0 && patch[o] < 0 && topo.IsFlatEdge(p, f, c))
+                        {
+                            patch[o] = patches;
+                            todo.Push(o);
+                        }
+                    }
+                }
+                patches++;
+            }
+            // Boundary length of each patch, and how much of it is gradual
+            double[] boundary = new double[patches], gradualLength = new double[patches];
+            for (int f = 0; f < n; f++)
+            {
+                for (int c = 0; c < 3; c++)
+                {
+                    int o = topo.Neighbour(f, c);
+                    if (o >= 0 && patch[o] == patch[f])
+                        continue;
+                    double len = (p.GetVertex(f, (c + 1) % 3) - p.GetVertex(f, c)).Length();
+                    boundary[patch[f]] += len;
+                    if (IsGradual(p, f, o, cosLow))
+                        gradualLength[patch[f]] += len;
+                }
+            }
+            // Bands: blend patches joined through gradual edges
             int[] band = new int[n];
             for (int f = 0; f < n; f++)
                 band[f] = -1;
             List<List<int>> bands = new List<List<int>>();
-            Stack<int> todo = new Stack<int>();
             for (int start = 0; start < n; start++)
             {
-                if (band[start] >= 0)
+                int ps = patch[start];
+                if (band[start] >= 0 || gradualLength[ps] == 0 || gradualLength[ps] < 0.5 * boundary[ps])
                     continue;
                 List<int> members = new List<int>();
-                todo.Push(start);
                 band[start] = bands.Count;
-                bool gradual = false;
+                todo.Push(start);
                 while (todo.Count > 0)
                 {
                     int f = todo.Pop();
@@ -313,25 +357,27 @@ namespace GraphicsLibrary
                     for (int c = 0; c < 3; c++)
                     {
                         int o = topo.Neighbour(f, c);
-                        if (o < 0)
+                        if (o < 0 || band[o] >= 0)
                             continue;
-                        float cos = Vector3.Dot(p.GetNormal(f), p.GetNormal(o));
-                        if (cos >= cosHigh || cos <= cosLow)
-                            continue;
-                        gradual = true;
-                        if (band[o] < 0)
+                        int po = patch[o];
+                        if (po == patch[f] || (IsGradual(p, f, o, cosLow) && gradualLength[po] >= 0.5 * boundary[po]))
                         {
                             band[o] = bands.Count;
                             todo.Push(o);
                         }
                     }
                 }
-                if (gradual)
-                    bands.Add(members);
-                else
-                    band[start] = int.MaxValue;
+                bands.Add(members);
             }
             return bands;
+        }
+
+        private static bool IsGradual(GLStlPart p, int f, int o, float cosLow)
+        {
+            if (o < 0)
+                return false;
+            float cos = Vector3.Dot(p.GetNormal(f), p.GetNormal(o));
+            return cos > cosLow && cos <= 0.99985f;
         }
 
         /// <summary>A band's width across its turn: its area over its longest extent.</summary>
