@@ -19,6 +19,25 @@ namespace DevComponents.DotNetBar
         public int BottomLeftCornerSize { get; set; }
         public int BottomRightCornerSize { get; set; }
 
+        private bool activated;
+
+        protected override void OnActivated(EventArgs e)
+        {
+            activated = true;
+            base.OnActivated(e);
+        }
+
+        /// <summary>
+        /// A shown main window is activated; under Mono with no window manager (Xvfb) it never
+        /// is, so it is activated here once.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (!activated)
+                OnActivated(e);
+        }
+
         /// <summary>
         /// Under Mono, an application's main form that is disabled before it is shown keeps its
         /// window disabled when it is enabled again (Mono passes the change on only for forms
