@@ -28,14 +28,23 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>
-        /// A shown main window is activated; under Mono with no window manager (Xvfb) it never
-        /// is, so it is activated here once.
+        /// A shown main window is activated once it is enabled; under Mono with no window
+        /// manager (Xvfb) it never is, so it is activated here once.
         /// </summary>
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            if (!activated)
-                OnActivated(e);
+            Timer later = new Timer();
+            later.Interval = 100;
+            later.Tick += delegate
+            {
+                if (!Enabled && !activated)
+                    return;
+                later.Dispose();
+                if (!activated)
+                    OnActivated(EventArgs.Empty);
+            };
+            later.Start();
         }
 
         /// <summary>
