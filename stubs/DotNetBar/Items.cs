@@ -580,7 +580,13 @@ namespace DevComponents.DotNetBar
             else
             {
                 ToolStripButton b = new ToolStripButton();
-                b.Click += delegate { RaiseClick(); };
+                b.Click += delegate
+                {
+                    RaiseClick();
+                    // Sub-items added after the strip was built open as a menu under the button.
+                    if (SubItems.Count > 0 && b.Owner != null)
+                        ShowPopup(b.Owner, new Point(b.Bounds.Left, b.Bounds.Bottom));
+                };
                 t = b;
             }
             t.MouseEnter += delegate { RaiseMouseEnter(); };
