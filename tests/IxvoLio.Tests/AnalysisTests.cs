@@ -14,6 +14,7 @@ namespace IxvoLio.Tests
     /// menu items clicked on a blank viewer holding parts made here, picks made by the engine's
     /// own mouse handling at the projected points of known vertices.
     /// </summary>
+    [Collection("Services")]
     public class AnalysisTests
     {
         // A box from lo to hi, 12 facets wound counter-clockwise from outside; skipTop leaves the

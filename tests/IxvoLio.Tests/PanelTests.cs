@@ -7,6 +7,7 @@ using static IxvoLio.Tests.TestHost;
 
 namespace IxvoLio.Tests
 {
+    [Collection("Services")]
     public class PanelTests
     {
         // An axis-aligned box as an ASCII STL: 12 facets, outward winding

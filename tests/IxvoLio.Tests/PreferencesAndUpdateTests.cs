@@ -15,6 +15,7 @@ namespace IxvoLio.Tests
     /// Command line and drops, window and help items, preferences, file associations and recent
     /// files (JOBS.md J3, J4, J6-J9, J16, J20, J44).
     /// </summary>
+    [Collection("Services")]
     public class PreferencesAndWindowTests
     {
         /// <summary>The user settings as a new start of the program reads them.</summary>

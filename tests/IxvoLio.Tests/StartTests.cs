@@ -5,6 +5,7 @@ using static IxvoLio.Tests.TestHost;
 
 namespace IxvoLio.Tests
 {
+    [Collection("Services")]
     public class StartTests
     {
         [Fact]

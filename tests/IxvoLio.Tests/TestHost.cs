@@ -61,8 +61,9 @@ namespace IxvoLio.Tests
             rep.WriteData();
             MainFormUI form = NewForm();
             form.Show();
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (Field<object>(form, "intRepParams") == null && DateTime.Now < end)
+            // The background start-up (registration, report, quote catalogue) ends before the test.
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while ((Field<object>(form, "intRepParams") == null || Field<Form>(form, "webAccessProgressDlg") != null) && DateTime.Now < end)
                 Application.DoEvents();
             Application.DoEvents();
             return form;

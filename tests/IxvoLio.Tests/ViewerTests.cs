@@ -13,6 +13,7 @@ using static IxvoLio.Tests.TestHost;
 namespace IxvoLio.Tests
 {
     /// <summary>The viewer jobs (J10-J27) through the main form's handlers, on small STL files made here.</summary>
+    [Collection("Services")]
     public class ViewerTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "ixvolio-viewer-" + Guid.NewGuid().ToString("N"));
