@@ -216,6 +216,9 @@ namespace DevComponents.DotNetBar
     /// <summary>The body of a ribbon tab; holds RibbonBars docked left.</summary>
     public class RibbonPanel : Panel
     {
+        // Bar items keep the dark item text of the ribbon's colour table, whatever ForeColor the
+        // ribbon sets for its own rows.
+        public RibbonPanel() { ForeColor = SystemColors.ControlText; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
     }
 
