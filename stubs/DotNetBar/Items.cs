@@ -869,7 +869,17 @@ namespace DevComponents.DotNetBar
             ((SliderView)c).Sync();
             base.UpdateControl(c);
         }
-        internal override ToolStripItem CreateMenuItem() { return new ToolStripControlHost(NewControl()); }
+        internal override ToolStripItem CreateMenuItem()
+        {
+            return new ViewHost(NewControl());
+        }
+
+        /// <summary>Mono sizes a hosted panel from its children, not its Size: this entry takes the view's Size.</summary>
+        internal class ViewHost : ToolStripControlHost
+        {
+            internal ViewHost(Control c) : base(c) { }
+            public override Size GetPreferredSize(Size constrainingSize) { return Control.Size + Padding.Size; }
+        }
         internal override void UpdateMenuItem(ToolStripItem t) { t.Available = Visible; t.Enabled = Enabled; }
 
         internal class SliderView : Panel
