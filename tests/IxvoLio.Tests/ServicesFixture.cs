@@ -21,7 +21,7 @@ namespace IxvoLio.Tests
         {
             if (Listening())
                 return;
-            string bin = Path.GetFullPath(Path.Combine(TestHost.BinFolder, "..", "..", "..", "..", "..", "stubs", "Services", "bin", "Debug", "net48"));
+            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "Services", "bin", "Debug", "net48"));
             DataFolder = Path.Combine(Path.GetTempPath(), "ixvolio-services-" + Guid.NewGuid().ToString("N"));
             CopyFolder(Path.Combine(bin, "data"), DataFolder);
             services = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "IxvoLioStubServices.exe") + "\" " + Port + " \"" + DataFolder + "\"")
@@ -42,6 +42,10 @@ namespace IxvoLio.Tests
 
         public void Dispose()
         {
+            // What the tests left is finalized while the display is still open: Mono's WinForms
+            // crashes when that happens as the test host shuts down.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (services == null)
                 return;
             services.Kill();

@@ -8,7 +8,7 @@ using static IxvoLio.Tests.TestHost;
 
 namespace IxvoLio.Tests
 {
-    /// <summary>J2 and J5: the licence server's refusal, Exit. (J1/J48 behind the licence: see the report.)</summary>
+    /// <summary>J1 and J48 behind the licence, J2 the licence server's refusal, J5 Exit.</summary>
     [Collection("Services")]
     public class StartupTests
     {
@@ -30,6 +30,29 @@ namespace IxvoLio.Tests
             rep.InitPartLoadSummary();
             rep.GetParams.PartLoadSummary.Add("cube.stl");
             rep.WriteData();
+        }
+
+        [Fact]
+        public void RegisteredStartUpCountsTheRunReportsLoadsAndLoadsTheCatalogue()
+        {
+            Store(true);
+            long runs = new RDAplicationData("Configs.dat").NoOfUsages;
+            string reportFolder = Path.Combine(services.DataFolder ?? "", "reports");
+            Func<int> reports = () => Directory.Exists(reportFolder) ? Directory.GetFiles(reportFolder).Length : 0;
+            int reportsBefore = reports();
+            using (MainFormUI form = NewForm())
+            {
+                form.Show();
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while ((Field<Form>(form, "webAccessProgressDlg") != null || !form.Enabled) && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.True(form.Enabled);
+                Assert.Equal(runs + 1, new RDAplicationData("Configs.dat").NoOfUsages);
+                Assert.NotEmpty(Field<CommonComponents.QuoteUIData>(form, "quoteUIData").processList);
+                Assert.Equal(0, new IRepIO(RecentFiles, "<RDLIB_KEY>").GetParams.PartLoadSummary.Count);
+                if (services.DataFolder != null)
+                    Assert.Equal(reportsBefore + 1, reports());
+            }
         }
 
         [Fact]
