@@ -49,7 +49,7 @@ namespace IxvoLio.Tests
                 Assert.True(form.Enabled);
                 Assert.Equal(runs + 1, new RDAplicationData("Configs.dat").NoOfUsages);
                 Assert.NotEmpty(Field<CommonComponents.QuoteUIData>(form, "quoteUIData").processList);
-                Assert.Equal(0, new IRepIO(RecentFiles, "<RDLIB_KEY>").GetParams.PartLoadSummary.Count);
+                Assert.Empty(new IRepIO(RecentFiles, "<RDLIB_KEY>").GetParams.PartLoadSummary);
                 if (services.DataFolder != null)
                     Assert.Equal(reportsBefore + 1, reports());
             }

@@ -120,33 +120,7 @@ namespace IxvoLio.Tests
         /// <summary>Answers each modal form with what decide gives for it (its text seen so far).</summary>
         public static string Answer(Func<string, DialogResult> decide, Action action)
         {
-            string seen = "";
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.Modal && f.Visible)
-                    {
-                        seen += f.Text + ": " + AllText(f) + "\n";
-                        f.DialogResult = decide(seen);
-                        f.Close();
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return seen;
+            return EachModalForm((f, seen) => { f.DialogResult = decide(seen); f.Close(); }, action);
         }
 
         /// <summary>
@@ -154,6 +128,16 @@ namespace IxvoLio.Tests
         /// dialog's choices, Yes / No) and returns the texts it saw.
         /// </summary>
         public static string Press(string buttonText, Action action)
+        {
+            return EachModalForm((f, seen) =>
+            {
+                foreach (Control c in f.Controls)
+                    if (c is Button && c.Text == buttonText)
+                        ((Button)c).PerformClick();
+            }, action);
+        }
+
+        private static string EachModalForm(Action<Form, string> handle, Action action)
         {
             string seen = "";
             Timer timer = new Timer();
@@ -165,9 +149,7 @@ namespace IxvoLio.Tests
                     if (f.Modal && f.Visible)
                     {
                         seen += f.Text + ": " + AllText(f) + "\n";
-                        foreach (Control c in f.Controls)
-                            if (c is Button && c.Text == buttonText)
-                                ((Button)c).PerformClick();
+                        handle(f, seen);
                         break;
                     }
                 }
