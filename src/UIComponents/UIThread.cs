@@ -18,7 +18,32 @@ namespace UIComponents
                 .FirstOrDefault(f => f.ShowInTaskbar && f.IsHandleCreated && !f.IsDisposed);
             if (main == null || !main.InvokeRequired)
                 return show();
-            return (DialogResult)main.Invoke(show);
+            return (DialogResult)main.Invoke((Func<DialogResult>)(() => ShowOnTop(show)));
+        }
+
+        /// <summary>
+        /// With no window manager (Xvfb) nothing keeps a modal dialog above a window that the
+        /// start-up raises while it runs (the progress dialog): the dialog is raised again.
+        /// </summary>
+        private static DialogResult ShowOnTop(Func<DialogResult> show)
+        {
+            Timer raise = new Timer();
+            raise.Interval = 500;
+            raise.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f.Modal && f.Visible)
+                        f.BringToFront();
+            };
+            raise.Start();
+            try
+            {
+                return show();
+            }
+            finally
+            {
+                raise.Dispose();
+            }
         }
     }
 }
