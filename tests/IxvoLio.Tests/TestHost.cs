@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using IxvoLio;
 
-// Mono's WinForms crashes now and then (corrupted lists in native code) when test classes build
-// forms on several threads at once: the tests run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+// Mono's WinForms crashes now and then (corrupted lists, double frees in native code) when forms
+// are built on several threads: the tests run one at a time, all on one thread.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 
 namespace IxvoLio.Tests
 {
