@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CommonComponents;
 
@@ -183,10 +184,7 @@ namespace GraphicsLibrary
         /// <summary>Selects the first entry, so that each level lists what the one above allows.</summary>
         private static void FillQuickQuoteCombo(ComboBox combo)
         {
-            if (combo.Items.Count > 0)
-                combo.SelectedIndex = 0;
-            else
-                combo.SelectedIndex = -1;
+            combo.SelectedIndex = combo.Items.Count > 0 ? 0 : -1;
         }
 
         private QuoteProcess QuickQuoteProcess
@@ -203,51 +201,43 @@ namespace GraphicsLibrary
             }
         }
 
-        private void comboBoxQQProcess_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Lists the next level's names in its box and selects the first; a quote on show is then
+        /// asked for again with the new choice.
+        /// </summary>
+        private void RefillQuickQuoteCombo(ComboBox combo, IEnumerable<string> names, object sender, EventArgs e)
         {
             bool filling = quickQuoteFilling;
             quickQuoteFilling = true;
-            comboBoxQQMaterial.Items.Clear();
-            QuoteProcess p = QuickQuoteProcess;
-            if (p != null)
-                foreach (QuoteMaterial m in p.materialList)
-                    comboBoxQQMaterial.Items.Add(m.materialName);
-            FillQuickQuoteCombo(comboBoxQQMaterial);
+            combo.Items.Clear();
+            foreach (string name in names)
+                combo.Items.Add(name);
+            FillQuickQuoteCombo(combo);
             quickQuoteFilling = filling;
             QuickQuoteChoiceChanged(sender, e);
+        }
+
+        private void comboBoxQQProcess_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            QuoteProcess p = QuickQuoteProcess;
+            RefillQuickQuoteCombo(comboBoxQQMaterial,
+                p == null ? new string[0] : p.materialList.Cast<QuoteMaterial>().Select(m => m.materialName), sender, e);
         }
 
         private void comboBoxQQMaterial_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool filling = quickQuoteFilling;
-            quickQuoteFilling = true;
-            comboBoxQQFinish.Items.Clear();
             QuoteMaterial m = QuickQuoteMaterial;
-            if (m != null)
-                foreach (QuoteFinishes f in m.finishList)
-                    comboBoxQQFinish.Items.Add(f.finishName);
-            FillQuickQuoteCombo(comboBoxQQFinish);
-            quickQuoteFilling = filling;
-            QuickQuoteChoiceChanged(sender, e);
+            RefillQuickQuoteCombo(comboBoxQQFinish,
+                m == null ? new string[0] : m.finishList.Cast<QuoteFinishes>().Select(f => f.finishName), sender, e);
         }
 
         private void comboBoxQQFinish_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool filling = quickQuoteFilling;
-            quickQuoteFilling = true;
-            comboBoxQQLeadTime.Items.Clear();
             QuoteMaterial m = QuickQuoteMaterial;
-            if (m != null)
-            {
-                QuoteFinishes f = quoteUIData.FindFinish(QuickQuoteProcess.procesID, m.materialID,
-                    quoteUIData.GetFinishID(QuickQuoteProcess.procesID, m.materialID, (string)comboBoxQQFinish.SelectedItem));
-                if (f != null)
-                    foreach (QuoteLeadTime t in f.leadTimeList)
-                        comboBoxQQLeadTime.Items.Add(t.leadTimeName);
-            }
-            FillQuickQuoteCombo(comboBoxQQLeadTime);
-            quickQuoteFilling = filling;
-            QuickQuoteChoiceChanged(sender, e);
+            QuoteFinishes f = m == null ? null : quoteUIData.FindFinish(QuickQuoteProcess.procesID, m.materialID,
+                quoteUIData.GetFinishID(QuickQuoteProcess.procesID, m.materialID, (string)comboBoxQQFinish.SelectedItem));
+            RefillQuickQuoteCombo(comboBoxQQLeadTime,
+                f == null ? new string[0] : f.leadTimeList.Cast<QuoteLeadTime>().Select(t => t.leadTimeName), sender, e);
         }
 
         /// <summary>A quote on show is asked for again with the new choice, once per user change.</summary>
