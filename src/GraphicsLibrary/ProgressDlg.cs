@@ -43,6 +43,17 @@ namespace GraphicsLibrary
 
         public int Progress { get { return progressBar.Value; } }
 
+        /// <summary>
+        /// Mono drops a Close while another form is modal (a question the start-up asks meanwhile):
+        /// the dialog goes all the same, as it does on Windows.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x0010 && !IsDisposed)
+                Dispose();
+        }
+
         public void SetProgress(int percent)
         {
             progressBar.Value = Math.Max(0, Math.Min(100, percent));
