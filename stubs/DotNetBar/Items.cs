@@ -336,6 +336,10 @@ namespace DevComponents.DotNetBar
             m.Closed += delegate { expanded = false; };
             expanded = true;
             m.Show(anchor, p);
+            // On Windows an entry that opens under the pointer hears MouseEnter; X sends none.
+            ToolStripItem under = m.GetItemAt(m.PointToClient(Cursor.Position));
+            foreach (BaseItem it in SubItems)
+                if (under != null && it.menuViews.Contains(under)) it.RaiseMouseEnter();
         }
         internal virtual void FillPopup(ToolStripItemCollection coll) { Ui.Fill(coll, SubItems); }
 
