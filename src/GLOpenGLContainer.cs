@@ -515,6 +515,10 @@ namespace IxvoLio
             }
             else
                 this.openGLControl.Render(false, 0, 0, false, true);
+
+            // A new status text of the viewer (a pick, an analysis) goes to the main status bar.
+            if (CheckStatusMessageForChange())
+                parentForm.StatusMessage(lastMsg);
 		} // Paint
 
         /// <summary>

@@ -259,7 +259,7 @@ namespace IxvoLio
 				float thickness = 0;
 				try
 				{
-					thickness = float.Parse(textBoxItemThinwallParam.Text);
+					thickness = float.Parse(textBoxItemThinwallParam.ControlText);
 				}
 				catch
 				{

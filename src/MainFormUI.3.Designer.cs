@@ -350,6 +350,7 @@ namespace IxvoLio
             this.itemContainerDisplayFootPrint.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.buttonItemDODisplayFootPrint,
             this.checkBoxItemDoFootPrint});
+            this.itemContainerDisplayFootPrint.Visible = false;
             // 
             // buttonItemDODisplayFootPrint
             // 

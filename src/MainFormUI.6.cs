@@ -183,9 +183,10 @@ namespace IxvoLio
                 StatusMessage(loadError);
                 this.Cursor = Cursors.Default;
 
-                // A failed read with fileCnt of 1 closes the selected viewer. Single-part opens
-                // always pass 1, so the window created for a failed file is removed.
-                if (fileCnt == 1)
+                // A failed read closes the viewer made for it (firstForm) when fileCnt is 1.
+                // Single-part opens always pass both, so the window created for a failed file is
+                // removed; an insert keeps the viewer it was inserting into.
+                if (firstForm && fileCnt == 1)
                     CloseForm(false);
                 // The viewer left current keeps the error for the status refreshes that follow
                 if (currentOpenGLContainer != null)
@@ -250,7 +251,7 @@ namespace IxvoLio
             {
                 // Each file opens in its own viewer. Only files that loaded get a thumbnail in the
                 // recent-files folder.
-                if (LoadStlFile(true, 1, files.Length, files[cnt]) == true)
+                if (LoadStlFile(true, 1, 1, files[cnt]) == true)
                 {
                     if (currentOpenGLContainer != null)
                     {
@@ -619,6 +620,8 @@ namespace IxvoLio
                 return;
             // Start a wait operation
             CursorWait();
+            // Mono's preview leaves its own controller on the document; the next Print needs this one.
+            System.Drawing.Printing.PrintController printController = printDocument1.PrintController;
 
             try
             {
@@ -633,9 +636,9 @@ namespace IxvoLio
 
                 // Save the screen image
                 visibleScreen = null;
-                // The screen image goes onto the clipboard because PrintPage reads its bitmap from
-                // there. It must be in place before the preview dialog renders pages. This
-                // replaces whatever the user had on the clipboard.
+                // PrintPage draws the screen image from visibleScreen, so it must be in place before
+                // the preview dialog renders pages. It also goes onto the clipboard, which replaces
+                // whatever the user had there.
                 currentOpenGLContainer.GetScreenImage(out visibleScreen);
                 DataObject dobj = new DataObject();
                 dobj.SetData(DataFormats.Bitmap, true, visibleScreen);
@@ -650,6 +653,7 @@ namespace IxvoLio
             }
             finally
             {
+                printDocument1.PrintController = printController;
                 visibleScreen = null;
                 UpdateStatusMessage();
                 CursorDefault();

@@ -354,8 +354,8 @@ namespace IxvoLio
             }
         }
         /// <summary>
-        /// Loads the display toggles from user preferences into form fields, then reads the
-        /// background colour.
+        /// Loads the display toggles from user preferences into form fields and the Preferences >
+        /// Display boxes, then reads the background colour.
         /// </summary>
         private void InitDisplaySettings()
         {
@@ -385,6 +385,14 @@ namespace IxvoLio
                 MessageBox.Show(ex.Message, "Read Display Setting");
                 SetStatusMessage("Read display setting failed.");
             }
+            checkBoxItemDisplayNormals.Checked = displayDefaultNormalUser;
+            checkBoxItemDisplayBackface.Checked = displayDefaultBackFaceUser;
+            checkBoxItemHilightBackPoly.Checked = displayDefaultHighBackUser;
+            checkBoxItemBBox.Checked = displayDefaultBboxUser;
+            checkBoxItemModelDimensions.Checked = displayDefaultModelDimUser;
+            checkBoxItemWCS.Checked = displayDefaultWcsUser;
+            checkBoxItemOrigin.Checked = displayDefaultOriginUser;
+            checkBoxItemOrientationIcon.Checked = displayDefaultOrientationIconUser;
             // Runs whether or not the preference read succeeded.
             GetDefaultBackgroundColor();
         }

@@ -621,14 +621,18 @@ namespace IxvoLio
 		#region Quick Quote Manager UI Handlers
 		/// <summary>
 		/// Hands the current credentials and quote data to the current viewer, so that it quotes
-		/// with them, and expands the side panel when asked.
+		/// with them, and expands the side panel when asked. A viewer that still shows its quote
+		/// keeps it and shows it on the panel again; a load, a part change or a new user clears it.
 		/// </summary>
 		private void AssignQuotingService(bool expandSplitter)
 		{
 			if (currentOpenGLContainer == null)
 				return;
-			currentOpenGLContainer.InitQuickQuoteUIData(intRepParams.UserName, intRepParams.UserPassword, UserID,
-				ref objPropCtrl, ref quoteUIData);
+			if (currentOpenGLContainer.Quoted)
+				currentOpenGLContainer.UpdateQuoteData();
+			else
+				currentOpenGLContainer.InitQuickQuoteUIData(intRepParams.UserName, intRepParams.UserPassword, UserID,
+					ref objPropCtrl, ref quoteUIData);
 			if (expandSplitter == true)
 				expandableSplitterRight.Expanded = true;
 		}

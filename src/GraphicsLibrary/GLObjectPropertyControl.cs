@@ -58,7 +58,31 @@ namespace GraphicsLibrary
             tabControl.Dock = DockStyle.Fill;
             tabPageQuickQuote = new TabPage("Quick Quote");
             BuildPages();
+            // The page chosen is refilled from the viewer
+            tabControl.SelectedIndexChanged += delegate { if (!updating) UpdateUIValues(); };
             Controls.Add(tabControl);
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            RelayDrops(e.Control);
+        }
+
+        /// <summary>
+        /// Files dragged over any of the panel's pages (child controls) reach the panel's own drag
+        /// events while its AllowDrop is set, as on Windows.
+        /// </summary>
+        private void RelayDrops(Control c)
+        {
+            c.AllowDrop = true;
+            c.DragEnter += (s, e) => { if (AllowDrop) OnDragEnter(e); };
+            c.DragOver += (s, e) => { if (AllowDrop) OnDragOver(e); };
+            c.DragDrop += (s, e) => { if (AllowDrop) OnDragDrop(e); };
+            c.DragLeave += (s, e) => { if (AllowDrop) OnDragLeave(e); };
+            c.ControlAdded += (s, e) => RelayDrops(e.Control);
+            foreach (Control child in c.Controls)
+                RelayDrops(child);
         }
 
         public void SetTabControlsToRight()
@@ -239,13 +263,13 @@ namespace GraphicsLibrary
             // Explode: the engine's own explode steps
             f = NewFlow(controllerPanels[2]);
             AddLabel(f, "Explode the parts apart along an axis, or bring them back.");
-            AddButton(f, "Explode X", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeX(); });
-            AddButton(f, "Un-Explode X", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeX(); });
-            AddButton(f, "Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeY(); });
-            AddButton(f, "Un-Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeY(); });
-            AddButton(f, "Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeZ(); });
-            AddButton(f, "Un-Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeZ(); });
-            AddButton(f, "Reset", delegate { if (openGLCtrl != null) openGLCtrl.ResetExplode(); });
+            AddButton(f, "Explode X", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeX(); UpdateUIValues(); });
+            AddButton(f, "Un-Explode X", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeX(); UpdateUIValues(); });
+            AddButton(f, "Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeY(); UpdateUIValues(); });
+            AddButton(f, "Un-Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeY(); UpdateUIValues(); });
+            AddButton(f, "Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeZ(); UpdateUIValues(); });
+            AddButton(f, "Un-Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeZ(); UpdateUIValues(); });
+            AddButton(f, "Reset", delegate { if (openGLCtrl != null) openGLCtrl.ResetExplode(); UpdateUIValues(); });
 
             // Light and material
             f = NewFlow(controllerPanels[3]);

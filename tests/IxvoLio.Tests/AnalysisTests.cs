@@ -73,6 +73,8 @@ namespace IxvoLio.Tests
                 Pick(ctrl, 5, 5, 10);
                 Assert.Equal(10, Last(ctrl), 3);
                 Assert.Contains("Thickness: 10.00 mm", ctrl.GetStatusMessage());
+                Application.DoEvents();
+                Assert.Contains("Thickness: 10.00 mm", Field<LabelItem>(form, "labelItemStatus").Text);
                 Click(form, "buttonItemAnReviewMeasurementSingleEdge");
                 Pick(ctrl, 5, 0.5f, 10);
                 Assert.Equal(10, Last(ctrl), 3);
@@ -157,6 +159,9 @@ namespace IxvoLio.Tests
                 ctrl.AddPart(new GLStlPart("plate", "", Box(new Vector3(0, 0, 0), new Vector3(10, 10, 0.02f))), true);
                 Click(form, "buttonItemAnReviewComputeFindWall");
                 Assert.StartsWith("4 thin wall facet(s)", ctrl.GetStatusMessage());
+                Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "5";
+                Click(form, "buttonItemAnReviewComputeFindThinBlenSurf");
+                Assert.EndsWith("width up to 5 mm", ctrl.GetStatusMessage());
                 Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "-1";
                 string seen = Answer(DialogResult.OK, () => Click(form, "buttonItemAnReviewComputeFindWall"));
                 Assert.Contains("Bad Thin wall parameter: -1", seen);

@@ -143,6 +143,18 @@ namespace IxvoLio.Tests
                 Assert.True(tower.mirrorX);
                 Assert.Equal(-5f, tower.WorldBBoxMin.X, 3);
 
+                // The pages follow a controller's action, and the page chosen is refilled
+                Label physical = Field<Label>(panel, "labelPhysical");
+                Click(form, "buttonItemExplode");
+                Press(panel, "Explode X");
+                Assert.Contains("to (" + tower.WorldBBoxMax + ")", physical.Text);
+                view.ExplodeX();
+                // Tabs on screen have a handle; Mono raises SelectedIndexChanged only then
+                TabControl tabs = Field<TabControl>(panel, "tabControl");
+                Assert.NotEqual(System.IntPtr.Zero, tabs.Handle);
+                tabs.SelectedIndex = 1;
+                Assert.Contains("to (" + tower.WorldBBoxMax + ")", physical.Text);
+
                 // The clip plane at half the model's X extent hides the facets beyond it
                 view.SetClipPlane(true, 0, 0.5f, false);
                 GLStlPart block = view.assembly.FindByName("block");

@@ -38,19 +38,23 @@ namespace IxvoLio.Tests
         }
 
         [Fact]
-        public void FilesDroppedOnTheRibbonTabsReachTheDropDialog()
+        public void FilesDroppedOnTheRibbonTabsOrThePanelPagesReachTheDropDialog()
         {
             using (MainFormUI form = NewForm())
             {
                 Control tabs = Field<RibbonControl>(form, "ribbonControlMain").Controls[1];
-                DataObject data = new DataObject(DataFormats.FileDrop, new[] { "/tmp/a.stl", "/tmp/b.qprt" });
-                DragEventArgs e = new DragEventArgs(data, 0, 10, 10, DragDropEffects.All, DragDropEffects.None);
-                MethodInfo raise = typeof(Control).GetMethod("OnDragEnter", BindingFlags.Instance | BindingFlags.NonPublic);
-                raise.Invoke(tabs, new object[] { e });
-                Assert.Equal(DragDropEffects.All, e.Effect);
-                raise = typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic);
-                string seen = Answer(DialogResult.Cancel, () => raise.Invoke(tabs, new object[] { e }));
-                Assert.Contains("2 file(s) to load", seen);
+                Control page = Field<Control>(form, "objPropCtrl").Controls[0].Controls[0];
+                foreach (Control target in new[] { tabs, page })
+                {
+                    DataObject data = new DataObject(DataFormats.FileDrop, new[] { "/tmp/a.stl", "/tmp/b.qprt" });
+                    DragEventArgs e = new DragEventArgs(data, 0, 10, 10, DragDropEffects.All, DragDropEffects.None);
+                    MethodInfo raise = typeof(Control).GetMethod("OnDragEnter", BindingFlags.Instance | BindingFlags.NonPublic);
+                    raise.Invoke(target, new object[] { e });
+                    Assert.Equal(DragDropEffects.All, e.Effect);
+                    raise = typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic);
+                    string seen = Answer(DialogResult.Cancel, () => raise.Invoke(target, new object[] { e }));
+                    Assert.Contains("2 file(s) to load", seen);
+                }
             }
         }
 
@@ -123,6 +127,10 @@ namespace IxvoLio.Tests
                 next = NextStartSettings();
                 foreach (string name in new[] { "VIEW", "OUTLINEMODE", "DISPLAY_WCS" })
                     Assert.Equal(next[name + "_FACTORY"], next[name + "_USER"]);
+                // Preferences > Display shows the saved values (back faces are off by factory)
+                Assert.False(Field<CheckBoxItem>(form, "checkBoxItemDisplayBackface").Checked);
+                using (MainFormUI nextStart = NewForm())
+                    Assert.False(Field<CheckBoxItem>(nextStart, "checkBoxItemHilightBackPoly").Checked);
             }
         }
 

@@ -77,6 +77,9 @@ namespace IxvoLio.Tests
                 var uploader = Field<System.ComponentModel.BackgroundWorker>(viewer, "fileUploader");
                 Until(() => !uploader.IsBusy);
 
+                // Quick Quote chosen again shows the quote in hand, and a change updates it
+                Click(form, "buttonItemToolQuickQuote");
+                Assert.Equal(id, Text(panel, "labelQQQuoteID"));
                 Assert.Equal("", Answer(DialogResult.OK, () => Field<ComboBox>(panel, "comboBoxQQMaterial").SelectedIndex = 1));
                 Assert.Equal(id, Text(panel, "labelQQQuoteID"));
                 Assert.NotEqual(price, Text(panel, "labelQQPrice"));

@@ -85,6 +85,7 @@ namespace IxvoLio.Tests
         {
             Call(form, "DoLoadSinglePart", new object[] { new[] { box, pyramid } });
             Assert.Equal(new[] { "box", "pyramid" }, Tabs);
+            Assert.Same(Engine, Field<GLObjectPropertyControl>(form, "objPropCtrl").openGLCtrl);
             Assert.Equal(dir, Call(form, "GetLastOpenFolder"));
             Assert.Equal(2, new UIComponents.ThumbNailData(Field<string>(form, "recentFilesFolder")).Count);
             Call(form, "DoLoadSinglePart", new object[] { new[] { broken } });
@@ -114,6 +115,8 @@ namespace IxvoLio.Tests
             Assert.Single(Tabs);
             Assert.Equal(0, Engine.assembly.Count);
             Call(form, "DoInsertParts", new object[] { new[] { box, pyramid } });
+            Assert.Equal(2, Engine.assembly.Count);
+            Call(form, "DoInsertParts", new object[] { new[] { broken } });
             Assert.Equal(2, Engine.assembly.Count);
             Assert.Single(Tabs);
         }
@@ -232,6 +235,9 @@ namespace IxvoLio.Tests
             Assert.True(Field<CheckBoxItem>(form, "checkBoxItemDoWCS").Checked);
             Click(form, "buttonItemDoReset");
             Assert.False(Engine.DisplayBBox || Engine.DisplayNormal);
+            // Ctrl + double-click on Display flips these items with their containers
+            foreach (string name in new[] { "WCS", "Origin", "FootPrint" })
+                Assert.Equal(Field<ItemContainer>(form, "itemContainerDisplay" + name).Visible, Field<CheckBoxItem>(form, "checkBoxItemDo" + name).Visible);
         }
 
         [Fact]
@@ -249,6 +255,9 @@ namespace IxvoLio.Tests
             Click(form, "buttonItemDOSetDefaultPartColor");
             Assert.Equal(Engine.partColorDefault, Engine.assembly[1].objectProperty.color);
             Click(form, "buttonItemDOResetBackgroundColor");
+            Field<ColorPickerDropDown>(form, "colorPickerDropDownDoMeasurmentColor").SelectedColor = Color.Lime;
+            Call(form, "colorPickerDropDownDoMeasurmentColor_SelectedColorChanged", null, EventArgs.Empty);
+            Assert.Equal(Color.Lime, Engine.measurementColor);
             Assert.NotEqual(Color.Yellow.ToArgb(), Engine.backgroundUpper.ToArgb());
             Click(form, "buttonItemDOPositionLight");
             Assert.Equal(eCurrentActivity.Light, Engine.currentActivity);
