@@ -185,6 +185,10 @@ namespace IxvoLio.Tests
                 Call(form, "printDocument1_PrintPage", doc, new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), doc.DefaultPageSettings));
                 Assert.True(Count(page, c => c.ToArgb() != Color.White.ToArgb()) > 1000);
             }
+            // A preview hands the document back with the controller that prints
+            PrintController printing = doc.PrintController;
+            Answer(DialogResult.OK, () => Click(form, "buttonItemPrintPreview"));
+            Assert.Same(printing, doc.PrintController);
         }
 
         [Fact]
