@@ -263,13 +263,13 @@ namespace GraphicsLibrary
             // Explode: the engine's own explode steps
             f = NewFlow(controllerPanels[2]);
             AddLabel(f, "Explode the parts apart along an axis, or bring them back.");
-            AddButton(f, "Explode X", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeX(); UpdateUIValues(); });
-            AddButton(f, "Un-Explode X", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeX(); UpdateUIValues(); });
-            AddButton(f, "Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeY(); UpdateUIValues(); });
-            AddButton(f, "Un-Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeY(); UpdateUIValues(); });
-            AddButton(f, "Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeZ(); UpdateUIValues(); });
-            AddButton(f, "Un-Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeZ(); UpdateUIValues(); });
-            AddButton(f, "Reset", delegate { if (openGLCtrl != null) openGLCtrl.ResetExplode(); UpdateUIValues(); });
+            AddButton(f, "Explode X", delegate { Explode(c => c.ExplodeX()); });
+            AddButton(f, "Un-Explode X", delegate { Explode(c => c.UnExplodeX()); });
+            AddButton(f, "Explode Y", delegate { Explode(c => c.ExplodeY()); });
+            AddButton(f, "Un-Explode Y", delegate { Explode(c => c.UnExplodeY()); });
+            AddButton(f, "Explode Z", delegate { Explode(c => c.ExplodeZ()); });
+            AddButton(f, "Un-Explode Z", delegate { Explode(c => c.UnExplodeZ()); });
+            AddButton(f, "Reset", delegate { Explode(c => c.ResetExplode()); });
 
             // Light and material
             f = NewFlow(controllerPanels[3]);
@@ -561,6 +561,13 @@ namespace GraphicsLibrary
                 return;
             p.objectProperty.Visible = visible;
             openGLCtrl.Invalidate();
+        }
+
+        private void Explode(Action<GLSTLControl> step)
+        {
+            if (openGLCtrl != null)
+                step(openGLCtrl);
+            UpdateUIValues();
         }
 
         private void Mirror(int axis)
