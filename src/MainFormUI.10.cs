@@ -263,7 +263,7 @@ namespace IxvoLio
 				}
 				catch
 				{
-					textBoxItemThinwallParam.Text = "0.030";
+					textBoxItemThinwallParam.ControlText = "0.030";
 					thickness = 0.030f;
 				}
 				currentOpenGLContainer.ComputeOutlineThinCurves(thickness, 0f);
@@ -734,6 +734,10 @@ namespace IxvoLio
 			intRepParams.SetRegistrationData("");
 			errorMessage = "";
 
+			// Under Mono a WCF call on the UI thread (Help > Register) can wait for the message loop
+			// that it blocks, until its time-out: the calls run without the UI's context.
+			System.Threading.SynchronizationContext uiContext = System.Threading.SynchronizationContext.Current;
+			System.Threading.SynchronizationContext.SetSynchronizationContext(null);
 			try
 			{
 				IxvoLio.quoteService.QuickQuoteClient qqc = null;
@@ -768,6 +772,10 @@ namespace IxvoLio
 			catch (Exception)
 			{
 				errorMessage += "\r\nActivation failed. Please try again later.";
+			}
+			finally
+			{
+				System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
 			}
 			
 			if (errorMessage == "")

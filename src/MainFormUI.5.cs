@@ -1071,11 +1071,11 @@ namespace IxvoLio
             // Also make current the head OpenGL form in the Items collection and refresh..
             try
             {
-                // When more than one item remains, the last one becomes current and selected.
+                // When more than one item remains, the last one is selected; the next GetActiveForm
+                // makes it current as on any change of viewer.
                 if (this.documentDockingBar.Items.Count > 1)
                 {
-                    this.currentOpenGLContainer = (GLOpenGLContainer)this.documentDockingBar.Items[this.documentDockingBar.Items.Count - 1];
-                    this.currentOpenGLContainer.Selected = true;
+                    ((GLOpenGLContainer)this.documentDockingBar.Items[this.documentDockingBar.Items.Count - 1]).Selected = true;
                 }
             }
             catch

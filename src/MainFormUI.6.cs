@@ -60,10 +60,9 @@ namespace IxvoLio
                 // viewer is left. Elsewhere the same count is treated as empty.
                 if (documentDockingBar.Items.Count > 1)
                 {
-                    // The last remaining item becomes the current viewer. A failed cast is ignored
-                    // and leaves the current viewer as it was.
-                    currentOpenGLContainer = (GLOpenGLContainer)(documentDockingBar.Items[documentDockingBar.Items.Count - 1]);
-                    currentOpenGLContainer.Selected = true;
+                    // The last remaining item is selected; GetActiveForm then makes it the current
+                    // viewer as on any change of viewer. A failed cast is ignored.
+                    ((GLOpenGLContainer)(documentDockingBar.Items[documentDockingBar.Items.Count - 1])).Selected = true;
                 }
             }
             catch

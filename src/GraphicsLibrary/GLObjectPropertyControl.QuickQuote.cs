@@ -26,8 +26,8 @@ namespace GraphicsLibrary
         private ListBox listBoxQQParts;
         private Button buttonQQGetQuote;
         private Label labelQQResponse, labelQQQuoteID, labelQQPrice;
-        // Quantity per part name; parts not in it count once.
-        private readonly Dictionary<string, int> qqQuantities = new Dictionary<string, int>();
+        // Quantity per part of each viewer; parts not in it count once.
+        private readonly Dictionary<GLStlPart, int> qqQuantities = new Dictionary<GLStlPart, int>();
 
         /// <summary>
         /// Takes the catalogue loaded at start-up (called from the start-up worker thread) and
@@ -36,28 +36,55 @@ namespace GraphicsLibrary
         public void InitQuickQuoteClient(ref QuoteUIData quoteUIDataIn)
         {
             quoteUIData = quoteUIDataIn;
-            if (InvokeRequired)
+            if (UIThreadControl.InvokeRequired)
             {
-                Invoke(new MethodInvoker(FillQuickQuoteProcesses));
+                UIThreadControl.Invoke(new MethodInvoker(FillQuickQuoteProcesses));
                 return;
             }
             FillQuickQuoteProcesses();
         }
 
-        /// <summary>Shows the quote answer of the shared data: response, quote id and price.</summary>
+        /// <summary>
+        /// The control whose thread the panel belongs to. Under Mono a control without a handle
+        /// (the panel before it is first shown) says no Invoke is required on any thread, and
+        /// the start-up worker then built the page there, measuring text in GDI+ while the window
+        /// drew: two threads in GDI+ at once corrupt its native heap. The window knows its thread.
+        /// </summary>
+        private Control UIThreadControl
+        {
+            get { return IsHandleCreated || TopLevelControl == null ? this : TopLevelControl; }
+        }
+
+        /// <summary>
+        /// Shows the current viewer's quote from the shared data: its parts with their quantities,
+        /// its choices (selected without asking for a new quote), response, quote id and price.
+        /// </summary>
         public void QuoteUIValues()
         {
-            if (InvokeRequired)
+            if (UIThreadControl.InvokeRequired)
             {
-                BeginInvoke(new MethodInvoker(QuoteUIValues));
+                UIThreadControl.BeginInvoke(new MethodInvoker(QuoteUIValues));
                 return;
             }
             BuildQuickQuoteTab();
+            FillQuickQuoteParts();
             if (quoteUIData == null)
             {
                 labelQQResponse.Text = "Quoting service not connected";
                 return;
             }
+            bool filling = quickQuoteFilling;
+            quickQuoteFilling = true;
+            QuoteProcess process = quoteUIData.FindProcess(quoteUIData.processID);
+            QuoteMaterial material = quoteUIData.FindMaterial(quoteUIData.processID, quoteUIData.materialID);
+            QuoteFinishes finish = quoteUIData.FindFinish(quoteUIData.processID, quoteUIData.materialID, quoteUIData.finishID);
+            SelectQuickQuoteChoice(comboBoxQQProcess, process == null ? null : process.processName);
+            SelectQuickQuoteChoice(comboBoxQQMaterial, material == null ? null : material.materialName);
+            SelectQuickQuoteChoice(comboBoxQQFinish, finish == null ? null : finish.finishName);
+            SelectQuickQuoteChoice(comboBoxQQLeadTime, finish == null ? null : finish.leadTimeList.Cast<QuoteLeadTime>()
+                .Where(t => t.leadTimeID == quoteUIData.leadTimeID).Select(t => t.leadTimeName).FirstOrDefault());
+            numericQQColours.Value = Math.Max(numericQQColours.Minimum, Math.Min(numericQQColours.Maximum, quoteUIData.noOfColors));
+            quickQuoteFilling = filling;
             bool quoted = quoteUIData.quoteID != "" && quoteUIData.quoteID != "0";
             double price;
             labelQQResponse.Text = quoteUIData.quoteResponse;
@@ -171,14 +198,18 @@ namespace GraphicsLibrary
             quickQuoteFilling = true;
             comboBoxQQProcess.Items.Clear();
             if (quoteUIData != null)
-            {
                 foreach (QuoteProcess p in quoteUIData.processList)
                     comboBoxQQProcess.Items.Add(p.processName);
-                numericQQColours.Value = Math.Max(numericQQColours.Minimum, Math.Min(numericQQColours.Maximum, quoteUIData.noOfColors));
-            }
             FillQuickQuoteCombo(comboBoxQQProcess);
             quickQuoteFilling = false;
             QuoteUIValues();
+        }
+
+        /// <summary>A viewer's choice, where its box lists it (a viewer not quoted yet has none).</summary>
+        private static void SelectQuickQuoteChoice(ComboBox combo, string name)
+        {
+            if (name != null && combo.Items.Contains(name))
+                combo.SelectedItem = name;
         }
 
         /// <summary>Selects the first entry, so that each level lists what the one above allows.</summary>
@@ -249,24 +280,30 @@ namespace GraphicsLibrary
                 RequestQuickQuote();
         }
 
+        /// <summary>The viewer's part of the name chosen in the parts list.</summary>
+        private GLStlPart QuickQuotePart
+        {
+            get { return openGLCtrl == null ? null : openGLCtrl.assembly.assembly.Cast<GLStlPart>().FirstOrDefault(p => p.name == listBoxQQParts.SelectedItem as string); }
+        }
+
         private void listBoxQQParts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string name = listBoxQQParts.SelectedItem as string;
+            GLStlPart part = QuickQuotePart;
             int quantity;
-            if (name == null)
+            if (part == null)
                 return;
             bool filling = quickQuoteFilling;
             quickQuoteFilling = true;
-            numericQQQuantity.Value = qqQuantities.TryGetValue(name, out quantity) ? quantity : 1;
+            numericQQQuantity.Value = qqQuantities.TryGetValue(part, out quantity) ? quantity : 1;
             quickQuoteFilling = filling;
         }
 
         private void numericQQQuantity_ValueChanged(object sender, EventArgs e)
         {
-            string name = listBoxQQParts.SelectedItem as string;
-            if (name == null || quickQuoteFilling)
+            GLStlPart part = QuickQuotePart;
+            if (part == null || quickQuoteFilling)
                 return;
-            qqQuantities[name] = (int)numericQQQuantity.Value;
+            qqQuantities[part] = (int)numericQQQuantity.Value;
             QuickQuoteChoiceChanged(sender, e);
         }
 
@@ -337,7 +374,7 @@ namespace GraphicsLibrary
             qp.name = part.name;
             qp.filenameFull = part.sourceFile.Length > 0 && File.Exists(part.sourceFile) ? part.sourceFile : part.fileName;
             qp.isMetric = unit != eUnitSystem.Inch && unit != eUnitSystem.Foot;
-            qp.quantity = qqQuantities.TryGetValue(part.name, out quantity) ? quantity : 1;
+            qp.quantity = qqQuantities.TryGetValue(part, out quantity) ? quantity : 1;
             Vector3 size = part.Size * scale;
             qp.x = size.X;
             qp.y = size.Y;

@@ -567,7 +567,6 @@ namespace GraphicsLibrary
         {
             if (openGLCtrl != null)
                 step(openGLCtrl);
-            UpdateUIValues();
         }
 
         private void Mirror(int axis)

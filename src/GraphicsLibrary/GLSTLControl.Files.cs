@@ -486,8 +486,8 @@ namespace GraphicsLibrary
         }
 
         /// <summary>
-        /// Prepares the document for printing the view: its name, landscape for a wide view, and
-        /// half-inch margins. The caller's PrintPage draws the view image.
+        /// Prepares the document for printing the view: its name and half-inch margins. The
+        /// caller's PrintPage fits the view image into the margins of the printer's page.
         /// </summary>
         public void PrintPreview(ref PrintDocument printDocument)
         {
@@ -495,10 +495,8 @@ namespace GraphicsLibrary
                 printDocument = new PrintDocument();
             if (string.IsNullOrEmpty(printDocument.DocumentName) || printDocument.DocumentName == "document")
                 printDocument.DocumentName = GetAssemblyName();
-            Size s = ViewSize;
             try
             {
-                printDocument.DefaultPageSettings.Landscape = s.Width > s.Height;
                 printDocument.DefaultPageSettings.Margins = new Margins(50, 50, 50, 50);
             }
             catch (InvalidPrinterException)

@@ -9,47 +9,63 @@ namespace RDLib
     /// The product activation dialog: user name, password, links to create an account and to
     /// retrieve a password, Activate and Cancel. Cancel leaves UserName "NOT_PROVIDED".
     /// </summary>
-    public class ActivateMQ3D : Form
+    public class ActivateMQ3D
     {
         public const string NotProvided = "NOT_PROVIDED";
 
-        private readonly TextBox textBoxUserName = new TextBox();
-        private readonly TextBox textBoxPassword = new TextBox();
-        private readonly Button buttonActivate = new Button();
-        private readonly Button buttonCancel = new Button();
+        private readonly string appName, urlAddUser, urlRetrievePassword;
+        private string userName = "", userPassword = "", activateCaption = "Activate";
 
+        /// <summary>
+        /// Keeps what the dialog is to show. Its window is made when it is shown, on the main
+        /// window's thread: the start-up's worker asks, and a form or control made there measures
+        /// its text in GDI+ while the window draws, which corrupts GDI+'s native heap.
+        /// </summary>
         public ActivateMQ3D(string appName, string urlAddUser, string urlRetrievePassword)
         {
-            Text = "Activate " + appName;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterScreen;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ClientSize = new Size(360, 190);
+            this.appName = appName;
+            this.urlAddUser = urlAddUser;
+            this.urlRetrievePassword = urlRetrievePassword;
+        }
 
-            Controls.Add(new Label { Text = "Please enter your " + appName + " account to activate the product.", Location = new Point(12, 10), Size = new Size(336, 32) });
-            Controls.Add(new Label { Text = "User name:", Location = new Point(12, 50), AutoSize = true });
+        private DialogResult Show()
+        {
+            Form dialog = new Form();
+            dialog.Text = "Activate " + appName;
+            dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+            dialog.StartPosition = FormStartPosition.CenterScreen;
+            dialog.MaximizeBox = false;
+            dialog.MinimizeBox = false;
+            dialog.ClientSize = new Size(360, 190);
+            TextBox textBoxUserName = new TextBox { Text = userName }, textBoxPassword = new TextBox { Text = userPassword };
+            Button buttonActivate = new Button { Text = activateCaption }, buttonCancel = new Button { Text = "Cancel" };
+            dialog.Controls.Add(new Label { Text = "Please enter your " + appName + " account to activate the product.", Location = new Point(12, 10), Size = new Size(336, 32) });
+            dialog.Controls.Add(new Label { Text = "User name:", Location = new Point(12, 50), AutoSize = true });
             textBoxUserName.SetBounds(100, 47, 248, 20);
-            Controls.Add(textBoxUserName);
-            Controls.Add(new Label { Text = "Password:", Location = new Point(12, 80), AutoSize = true });
+            dialog.Controls.Add(textBoxUserName);
+            dialog.Controls.Add(new Label { Text = "Password:", Location = new Point(12, 80), AutoSize = true });
             textBoxPassword.SetBounds(100, 77, 248, 20);
             textBoxPassword.UseSystemPasswordChar = true;
-            Controls.Add(textBoxPassword);
-            Controls.Add(Link("Create an account", urlAddUser, new Point(12, 112)));
-            Controls.Add(Link("Forgot your password?", urlRetrievePassword, new Point(180, 112)));
+            dialog.Controls.Add(textBoxPassword);
+            dialog.Controls.Add(Link("Create an account", urlAddUser, new Point(12, 112)));
+            dialog.Controls.Add(Link("Forgot your password?", urlRetrievePassword, new Point(180, 112)));
 
-            buttonActivate.Text = "Activate";
             buttonActivate.SetBounds(192, 150, 75, 25);
-            buttonActivate.Click += (s, e) => { DialogResult = DialogResult.OK; Close(); };
-            buttonCancel.Text = "Cancel";
+            buttonActivate.DialogResult = DialogResult.OK;
             buttonCancel.SetBounds(273, 150, 75, 25);
-            buttonCancel.Click += (s, e) => { UserName = NotProvided; DialogResult = DialogResult.Cancel; Close(); };
-            Controls.Add(buttonActivate);
-            Controls.Add(buttonCancel);
-            AcceptButton = buttonActivate;
-            CancelButton = buttonCancel;
+            buttonCancel.DialogResult = DialogResult.Cancel;
+            dialog.Controls.Add(buttonActivate);
+            dialog.Controls.Add(buttonCancel);
+            dialog.AcceptButton = buttonActivate;
+            dialog.CancelButton = buttonCancel;
             // Closing the window any other way counts as Cancel.
-            FormClosing += (s, e) => { if (DialogResult != DialogResult.OK) UserName = NotProvided; };
+            dialog.FormClosing += (s, a) =>
+            {
+                userName = dialog.DialogResult == DialogResult.OK ? textBoxUserName.Text : NotProvided;
+                userPassword = textBoxPassword.Text;
+            };
+            using (dialog)
+                return dialog.ShowDialog();
         }
 
         private static LinkLabel Link(string text, string url, Point location)
@@ -65,26 +81,26 @@ namespace RDLib
 
         public string UserName
         {
-            get { return textBoxUserName.Text; }
-            set { textBoxUserName.Text = value ?? ""; }
+            get { return userName; }
+            set { userName = value ?? ""; }
         }
 
         public string UserPassword
         {
-            get { return textBoxPassword.Text; }
-            set { textBoxPassword.Text = value ?? ""; }
+            get { return userPassword; }
+            set { userPassword = value ?? ""; }
         }
 
         /// <summary>Shown on the main window's thread, from whichever thread asks (the start-up's worker).</summary>
-        public new DialogResult ShowDialog()
+        public DialogResult ShowDialog()
         {
-            return UIComponents.UIThread.ShowModal(() => base.ShowDialog());
+            return UIComponents.UIThread.ShowModal(Show);
         }
 
         /// <summary>Captions the Activate button "OK" (Help > Change User).</summary>
         public void SetActivateButtonCaptionOK()
         {
-            buttonActivate.Text = "OK";
+            activateCaption = "OK";
         }
     }
 }

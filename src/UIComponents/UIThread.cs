@@ -14,11 +14,29 @@ namespace UIComponents
     {
         public static DialogResult ShowModal(Func<DialogResult> show)
         {
-            Form main = Application.OpenForms.Cast<Form>().ToArray()
-                .FirstOrDefault(f => f.ShowInTaskbar && f.IsHandleCreated && !f.IsDisposed);
+            Form main = MainWindow;
             if (main == null || !main.InvokeRequired)
                 return show();
             return (DialogResult)main.Invoke((Func<DialogResult>)(() => ShowOnTop(show)));
+        }
+
+        /// <summary>Runs action on the main window's thread and waits for it.</summary>
+        public static void Run(Action action)
+        {
+            Form main = MainWindow;
+            if (main == null || !main.InvokeRequired)
+                action();
+            else
+                main.Invoke(action);
+        }
+
+        private static Form MainWindow
+        {
+            get
+            {
+                return Application.OpenForms.Cast<Form>().ToArray()
+                    .FirstOrDefault(f => f.ShowInTaskbar && f.IsHandleCreated && !f.IsDisposed);
+            }
         }
 
         /// <summary>

@@ -162,6 +162,10 @@ namespace IxvoLio.Tests
                 Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "5";
                 Click(form, "buttonItemAnReviewComputeFindThinBlenSurf");
                 Assert.EndsWith("width up to 5 mm", ctrl.GetStatusMessage());
+                // Not a number: the box shows the 0.030 that is used
+                Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "abc";
+                Click(form, "buttonItemAnReviewComputeFindThinBlenSurf");
+                Assert.Equal("0.030", Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText);
                 Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "-1";
                 string seen = Answer(DialogResult.OK, () => Click(form, "buttonItemAnReviewComputeFindWall"));
                 Assert.Contains("Bad Thin wall parameter: -1", seen);

@@ -143,12 +143,15 @@ namespace IxvoLio.Tests
                 Assert.True(tower.mirrorX);
                 Assert.Equal(-5f, tower.WorldBBoxMin.X, 3);
 
-                // The pages follow a controller's action, and the page chosen is refilled
+                // The pages follow a controller's action and the ribbon's explode, and the page
+                // chosen is refilled (after Reset has put the parts home behind the panel)
                 Label physical = Field<Label>(panel, "labelPhysical");
                 Click(form, "buttonItemExplode");
                 Press(panel, "Explode X");
                 Assert.Contains("to (" + tower.WorldBBoxMax + ")", physical.Text);
-                view.ExplodeX();
+                Click(form, "buttonItem3DTExplodePlusX");
+                Assert.Contains("to (" + tower.WorldBBoxMax + ")", physical.Text);
+                view.ResetTheModel();
                 // Tabs on screen have a handle; Mono raises SelectedIndexChanged only then
                 TabControl tabs = Field<TabControl>(panel, "tabControl");
                 Assert.NotEqual(System.IntPtr.Zero, tabs.Handle);

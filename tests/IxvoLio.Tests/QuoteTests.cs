@@ -90,6 +90,44 @@ namespace IxvoLio.Tests
                 Assert.Equal(newId, Field<string>(view, "quoteIDShown"));
                 Until(() => !uploader.IsBusy);
                 Assert.Equal("", Field<string>(viewer, "uploadResponse"));
+
+                // A second viewer, with a part of the same name, quotes with another process; a
+                // viewer brought forward shows its own quote, choices, parts and quantities
+                ListBox parts = Field<ListBox>(panel, "listBoxQQParts");
+                NumericUpDown quantity = Field<NumericUpDown>(panel, "numericQQQuantity");
+                ComboBox process = Field<ComboBox>(panel, "comboBoxQQProcess");
+                Action<GLOpenGLContainer> bringForward = c =>
+                {
+                    c.Selected = true;
+                    Field<DevComponents.DotNetBar.Bar>(form, "documentDockingBar").Refresh();
+                };
+                Call(form, "DoLoadAnAssembly", new[] { Cube("pin", 10, 10, 30) }, "single");
+                GLOpenGLContainer second = Field<GLOpenGLContainer>(form, "currentOpenGLContainer");
+                Click(form, "buttonItemToolQuickQuote");
+                Assert.Single(parts.Items);
+                process.SelectedIndex = 0;
+                Assert.Equal("", Answer(DialogResult.OK, () => Field<Button>(panel, "buttonQQGetQuote").PerformClick()));
+                string secondId = Text(panel, "labelQQQuoteID");
+                Assert.NotEqual(newId, secondId);
+                var secondUploader = Field<System.ComponentModel.BackgroundWorker>(second, "fileUploader");
+                Until(() => !secondUploader.IsBusy);
+
+                bringForward(viewer);
+                Assert.Equal(newId, Text(panel, "labelQQQuoteID"));
+                Assert.Equal(1, process.SelectedIndex);
+                Assert.Equal(2, parts.Items.Count);
+                parts.SelectedIndex = 1;
+                Assert.Equal("", Answer(DialogResult.OK, () => quantity.Value = 3));
+                Assert.Equal(newId, Text(panel, "labelQQQuoteID"));
+
+                bringForward(second);
+                Assert.Equal(secondId, Text(panel, "labelQQQuoteID"));
+                Assert.Equal(0, process.SelectedIndex);
+                Assert.Equal(1, quantity.Value);
+
+                // Deleted, its viewer closes and the one left is shown
+                Click(form, "buttonItemFileDeleteAll");
+                Assert.Equal(newId, Text(panel, "labelQQQuoteID"));
             }
         }
 
@@ -113,6 +151,9 @@ namespace IxvoLio.Tests
         [Fact]
         public void PriceFollowsPartsRatesQuantityLeadTimeAndColours()
         {
+            // Under Mono a WCF call can wait for the message loop of the thread's context, which
+            // this test does not run: the calls go without it, as the program's own do.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             QuickQuoteClient qq = new QuickQuoteClient();
             long user;
             Assert.Equal("", qq.GetUserID("demo@ixvolio.test", "demo", out user));

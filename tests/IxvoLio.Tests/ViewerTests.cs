@@ -174,7 +174,8 @@ namespace IxvoLio.Tests
                 Assert.Equal(Engine.ViewSize, saved.Size);
             Click(form, "buttonItemStatusCopyImg2ClipBrd");
             Assert.Equal("Copying to clipboard - Done.", Engine.GetStatusMessage());
-            // The print: BeginPrint takes the view, PrintPage draws it in the margins
+            // The print: BeginPrint takes the view, PrintPage fits it into the margins of the
+            // printer's page
             PrintDocument doc = Field<PrintDocument>(form, "printDocument1");
             Engine.PrintPreview(ref doc);
             Call(form, "printDocument1_BeginPrint", doc, new PrintEventArgs());
