@@ -263,13 +263,13 @@ namespace GraphicsLibrary
             // Explode: the engine's own explode steps
             f = NewFlow(controllerPanels[2]);
             AddLabel(f, "Explode the parts apart along an axis, or bring them back.");
-            AddButton(f, "Explode X", delegate { Explode(c => c.ExplodeX()); });
-            AddButton(f, "Un-Explode X", delegate { Explode(c => c.UnExplodeX()); });
-            AddButton(f, "Explode Y", delegate { Explode(c => c.ExplodeY()); });
-            AddButton(f, "Un-Explode Y", delegate { Explode(c => c.UnExplodeY()); });
-            AddButton(f, "Explode Z", delegate { Explode(c => c.ExplodeZ()); });
-            AddButton(f, "Un-Explode Z", delegate { Explode(c => c.UnExplodeZ()); });
-            AddButton(f, "Reset", delegate { Explode(c => c.ResetExplode()); });
+            AddButton(f, "Explode X", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeX(); });
+            AddButton(f, "Un-Explode X", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeX(); });
+            AddButton(f, "Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeY(); });
+            AddButton(f, "Un-Explode Y", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeY(); });
+            AddButton(f, "Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.ExplodeZ(); });
+            AddButton(f, "Un-Explode Z", delegate { if (openGLCtrl != null) openGLCtrl.UnExplodeZ(); });
+            AddButton(f, "Reset", delegate { if (openGLCtrl != null) openGLCtrl.ResetExplode(); });
 
             // Light and material
             f = NewFlow(controllerPanels[3]);
@@ -561,12 +561,6 @@ namespace GraphicsLibrary
                 return;
             p.objectProperty.Visible = visible;
             openGLCtrl.Invalidate();
-        }
-
-        private void Explode(Action<GLSTLControl> step)
-        {
-            if (openGLCtrl != null)
-                step(openGLCtrl);
         }
 
         private void Mirror(int axis)
