@@ -422,9 +422,11 @@ namespace IxvoLio
             }
             catch (Exception ex)
             {
-                // Service and parse errors land here. The state is reset and 0 is returned, so
-                // Paint starts no upload.
+                // Service and parse errors land here. The state is reset and published with the
+                // error as the response, and 0 is returned, so Paint starts no upload.
                 ResetQuoteVars();
+                quoteResponse = ex.Message;
+                UpdateQuoteData();
                 UIMessageBox msgBox = new UIMessageBox();
                 msgBox.ShowMessageModal(ex.Message, "Get QuickQuote", UIMessageBoxButtons.OK);
                 quoteNew = 0;
@@ -560,7 +562,7 @@ namespace IxvoLio
             }
             set
             {
-                openGLControl.Quoted = true;
+                openGLControl.Quoted = value;
             }
         }
         public long AverageFileSize()
@@ -1189,6 +1191,7 @@ namespace IxvoLio
 
         private void backgroundWorkerUploader_DoWork(object sender, DoWorkEventArgs e)
         {
+            System.IO.FileStream inFile = null;
             try
             {
                 uploadResponse = "";
@@ -1205,7 +1208,6 @@ namespace IxvoLio
                 fileUpload.ClientCredentials.UserName.UserName = this.userLoginID;
                 fileUpload.ClientCredentials.UserName.Password = this.userPassword;
 
-                System.IO.FileStream inFile = null;
                 int fileCnt = 0;
                 float progress;
                 foreach (QuotePart qp in qd.partList)
@@ -1230,6 +1232,8 @@ namespace IxvoLio
             catch (Exception exec)
             {
                 uploadResponse += exec.Message + "\r\n";
+                if (inFile != null)
+                    inFile.Close();
             }
         }
 

@@ -555,8 +555,12 @@ namespace IxvoLio
 					}
 				}
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				if (promptNoUpdate == true)
+				{
+					new UIMessageBox().ShowMessageModal("Checking for updates failed...\r\n" + ex.Message + "\r\nPlease retry later.", "Get Updates", UIMessageBoxButtons.OK);
+				}
 			}
 			prdUpdateThread = null;
 		}

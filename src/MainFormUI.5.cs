@@ -230,7 +230,7 @@ namespace IxvoLio
                 this.currentOpenGLContainer = null;
             }
 
-            if (this.currentOpenGLContainer == null)
+            if (this.selectedGLOpenGLContainer == null)
             {
                 // With no window open, the right panel is collapsed, animation is stopped and the
                 // quote buttons are disabled. False is returned.
@@ -384,9 +384,12 @@ namespace IxvoLio
                 if (this.recentFilesTmb[fileIdx] != "")
                 {
                     // Create a thumb nail bitmap from the file path given by the recent file usage XML file
-                    Image tempImage = new Bitmap(this.recentFilesTmb[fileIdx]);
-                    // Now display it as 54X54 pixels (most appropriate)
-                    recentFileIconButton[fileIdx].Image = new Bitmap(tempImage, 54, 54);
+                    Image oldImage = recentFileIconButton[fileIdx].Image;
+                    using (Image tempImage = new Bitmap(this.recentFilesTmb[fileIdx]))
+                        // Now display it as 54X54 pixels (most appropriate)
+                        recentFileIconButton[fileIdx].Image = new Bitmap(tempImage, 54, 54);
+                    if (oldImage != null)
+                        oldImage.Dispose();
                     recentFileIconButton[fileIdx].Enabled = true;
                     recentFileIconButton[fileIdx].Visible = true;
                     recentFileIconButton[fileIdx].Tooltip = this.recentFilesToolTips[fileIdx];

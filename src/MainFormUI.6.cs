@@ -35,6 +35,7 @@ namespace IxvoLio
             }
             catch
             {
+                CursorDefault();
                 return;
             }
 
@@ -91,9 +92,11 @@ namespace IxvoLio
         private void CloseAllForms()
         {
             // This runs at least once, so the selected viewer is closed even when it is the only
-            // one.
+            // one. Each pass selects the last item, a viewer while any is left, so that a
+            // selection that is no viewer still ends the loop.
             do
             {
+                documentDockingBar.SelectedDockTab = documentDockingBar.Items.Count - 1;
                 CloseForm(true);
             } while (documentDockingBar.Items.Count > 1);
             UpdateUI();
@@ -602,7 +605,7 @@ namespace IxvoLio
                 string imgFolder = GetLastOpenFolder();
                 currentOpenGLContainer.SaveAnImage(ref lastInputFolder);
                 if (lastInputFolder.Length > 0)
-                    SetLastOpenFolder(imgFolder);
+                    SetLastOpenFolder(lastInputFolder);
                 StatusMessage(currentOpenGLContainer.GetStatusMessage());
             }
             CursorDefault();
@@ -677,6 +680,7 @@ namespace IxvoLio
             printDocument1.DefaultPageSettings.Margins.Bottom = 20;
 
             PrintDialog printdlg = new PrintDialog();
+            printdlg.PrinterSettings = printDocument1.PrinterSettings;
             if (printdlg.ShowDialog() == DialogResult.OK)
             {
                 try
@@ -1098,6 +1102,7 @@ namespace IxvoLio
 
                     // The root text starts with a space.
                     TreeNode root = new TreeNode(" " + currentOpenGLContainer.GetAssemblyName(), tn);
+                    root.ToolTipText = currentOpenGLContainer.GetAssemblyName();
                     AssemblyTree.Nodes.Add(root);
                 }
                 else

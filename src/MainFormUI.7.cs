@@ -193,9 +193,9 @@ namespace IxvoLio
         }
 
         /// <summary>
-        /// The thin-wall search runs only if the container accepts the thickness value passed to
-        /// it. Here that value is always 0. Any exception from either call is swallowed, so a
-        /// failure leaves the view unchanged without telling the user.
+        /// The thin-wall search runs only if the container accepts the thickness typed in the
+        /// threshold box. Any exception from either call is swallowed, so a failure leaves the
+        /// view unchanged without telling the user.
         /// </summary>
         private void buttonItemAnalysisFindThinWall_Click(object sender, System.EventArgs e)
         {
@@ -204,6 +204,7 @@ namespace IxvoLio
                 float thicknessParameter = 0f;
                 try
                 {
+                    thicknessParameter = float.Parse(textBoxItemThinwallParam.ControlText);
                     if (currentOpenGLContainer.SetThinwallThicknessParameter(thicknessParameter))
                         currentOpenGLContainer.FindThinWalls();
                 }
@@ -1235,11 +1236,11 @@ namespace IxvoLio
 
         /// <summary>
         /// Registers three types under HKEY_CLASSES_ROOT. Each extension key's default value names
-        /// a class key, and that class key's shell\open\command holds the executable path followed
-        /// by " %1". The shell replaces %1 with the path of the opened file, and that path reaches
-        /// this program as a command-line file. Writing here usually needs elevated rights. Any
-        /// failure, for example access denied, shows up as one message box, and keys written before
-        /// the failure stay in place.
+        /// a class key, and that class key's shell\open\command holds the quoted executable path
+        /// followed by " \"%1\"". The shell replaces %1 with the path of the opened file, and that
+        /// path reaches this program as one command-line file, spaces and all. Writing here usually
+        /// needs elevated rights. Any failure, for example access denied, shows up as one message
+        /// box, and keys written before the failure stay in place.
         /// </summary>
         private void SetFileAssociation()
         {              
@@ -1253,7 +1254,7 @@ namespace IxvoLio
                 regSTLKey2.SetValue("", "Stereo Lithography File", Microsoft.Win32.RegistryValueKind.String);
                 
                 Microsoft.Win32.RegistryKey regSTLKey3 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("STL\\shell\\open\\command");
-                regSTLKey3.SetValue("", System.Windows.Forms.Application.ExecutablePath + " %1", Microsoft.Win32.RegistryValueKind.String);
+                regSTLKey3.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
 
                 Microsoft.Win32.RegistryKey regSTLKey4 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".QARC");
                 regSTLKey4.SetValue("", "QARC", Microsoft.Win32.RegistryValueKind.String);
@@ -1263,7 +1264,7 @@ namespace IxvoLio
                 regSTLKey5.SetValue("", "QuickARC3D File", Microsoft.Win32.RegistryValueKind.String);
 
                 Microsoft.Win32.RegistryKey regSTLKey6 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QARC\\shell\\open\\command");
-                regSTLKey6.SetValue("", System.Windows.Forms.Application.ExecutablePath + " %1", Microsoft.Win32.RegistryValueKind.String);
+                regSTLKey6.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
 
                 Microsoft.Win32.RegistryKey regSTLKey7 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".QPRT");
                 regSTLKey7.SetValue("", "QPRT", Microsoft.Win32.RegistryValueKind.String);
@@ -1273,7 +1274,7 @@ namespace IxvoLio
                 regSTLKey8.SetValue("", "Cymenia Parts File", Microsoft.Win32.RegistryValueKind.String);
                 
                 Microsoft.Win32.RegistryKey regSTLKey9 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QPRT\\shell\\open\\command");
-                regSTLKey9.SetValue("", System.Windows.Forms.Application.ExecutablePath + " %1", Microsoft.Win32.RegistryValueKind.String);
+                regSTLKey9.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
             }   
             catch (Exception exception) 
             {

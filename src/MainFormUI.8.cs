@@ -329,7 +329,7 @@ namespace IxvoLio
                 userPreferences.OUTLINEMODE_USER = userPreferences.OUTLINEMODE_FACTORY;
 
                 userPreferences.OUTLINETHICKNESS_USER = userPreferences.OUTLINETHICKNESS_FACTORY;
-                userPreferences.OUTLINERENDERMODE_SUPERIMPOSED_USER = userPreferences.OUTLINERENDERMODE_SUPERIMPOSED_USER;
+                userPreferences.OUTLINERENDERMODE_SUPERIMPOSED_USER = userPreferences.OUTLINERENDERMODE_SUPERIMPOSED_FACTORY;
 
                 userPreferences.PROJECTION_USER = userPreferences.PROJECTION_FACTORY;
                 userPreferences.RENDERMODE_USER = userPreferences.RENDERMODE_FACTORY;

@@ -610,9 +610,9 @@ namespace IxvoLio
 		{
 			if(GetActiveForm() == true)
 			{
-				// Same order as the settings picker: mirror the colour into
+				// Same order as the settings picker: mirror this picker's colour into
 				// colorPickerDropDownUpperBg, then call SetBackgroundColor.
-				colorPickerDropDownUpperBg.SelectedColor = colorPickerDropDownSettingColorsBkUpper.SelectedColor;
+				colorPickerDropDownUpperBg.SelectedColor = ((ColorPickerDropDown)sender).SelectedColor;
 				SetBackgroundColor();
 			}
 		}

@@ -417,7 +417,7 @@ namespace IxvoLio
             // buttonItemVPProjPerspective
             // 
             this.buttonItemVPProjPerspective.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
-            this.buttonItemVPProjPerspective.Checked = true;
+            this.buttonItemVPProjPerspective.Checked = false;
             this.buttonItemVPProjPerspective.Image = global::IxvoLio.Properties.Resources.View3D_Perspective;
             this.buttonItemVPProjPerspective.ImageFixedSize = new System.Drawing.Size(24, 24);
             this.buttonItemVPProjPerspective.ImagePaddingHorizontal = 8;

@@ -753,6 +753,8 @@ namespace IxvoLio
                 }
                 catch
                 {
+                    this.intRepParams.OfflineMode = true;
+                    this.intRepParams.InitOfflineMode();
                     MessageBox.Show("Can't Connect to DorviMex 3D webservice, because it's not running");
                 }
                 Settings.Default.DummyStr += "UVW";
@@ -1060,9 +1062,9 @@ namespace IxvoLio
         }
 
         /// <summary>
-        /// Rebuilds the recent-files gallery from RecentFileDisplay. Slots 1 to 15 are first hidden
-        /// and disabled, and all 16 slots get the Office2007WithBackground colour table. Entries
-        /// are then shown in order from index 0 until the first null or empty entry or the end of
+        /// Rebuilds the recent-files gallery from RecentFileDisplay. All slots are first hidden,
+        /// slots 1 to 15 also disabled, and all 16 slots get the Office2007WithBackground colour
+        /// table. Entries are then shown in order from index 0 until the first null or empty entry or the end of
         /// the array. Only indices 0 to 9 are ever filled, so slots 10 to 15 always end up hidden.
         /// Example: {"a", "b", "", "d"} shows slots 0 and 1 only, and "d" is never reached.
         /// </summary>
@@ -1080,9 +1082,10 @@ namespace IxvoLio
             this.buttonItemRemoveAll.Visible = false;
             this.buttonItemRemoveAll.Enabled = false;
 
-            // Slot 0 is never hidden here. Its text is updated below only when entry 0 is
-            // non-empty, so an empty list leaves it with its previous text and state.
+            // Slot 0 is hidden like the others and shown again below only when entry 0 is
+            // non-empty, so an empty list shows no slot.
             this.buttonItemFileMenuQQ.Visible = false;
+            this.buttonItemIconRecentFile0.Visible = false;
             this.buttonItemIconRecentFile0.ColorTable = eButtonColor.Office2007WithBackground;
 
             ((ButtonItem)(fileItemsContainer.SubItems[1])).Visible = false;
@@ -1156,6 +1159,7 @@ namespace IxvoLio
                 if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[0]))
                 {
                     this.buttonItemIconRecentFile0.Text = rdAppData.RecentFileDisplay[0];
+                    this.buttonItemIconRecentFile0.Visible = true;
 
                     if (maxDisplayRecents > 1)
                     {

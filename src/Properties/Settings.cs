@@ -346,6 +346,17 @@ namespace IxvoLio.Properties {
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool OUTLINERENDERMODE_SUPERIMPOSED_FACTORY {
+            get {
+                return ((bool)(this["OUTLINERENDERMODE_SUPERIMPOSED_FACTORY"]));
+            }
+            set {
+                this["OUTLINERENDERMODE_SUPERIMPOSED_FACTORY"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("ISOMETRIC")]
         public string VIEW_USER {
             get {

@@ -169,6 +169,9 @@ namespace IxvoLio.Tests
                 Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "-1";
                 string seen = Answer(DialogResult.OK, () => Click(form, "buttonItemAnReviewComputeFindWall"));
                 Assert.Contains("Bad Thin wall parameter: -1", seen);
+                Field<TextBoxItem>(form, "textBoxItemThinwallParam").ControlText = "0.01";
+                Call(form, "buttonItemAnalysisFindThinWall_Click", null, System.EventArgs.Empty);
+                Assert.StartsWith("0 thin wall facet(s) thinner than 0.01", ctrl.GetStatusMessage());
             }
         }
 

@@ -123,9 +123,10 @@ namespace IxvoLio.Tests
                 Assert.Equal(Color.LightSteelBlue, next["PARTCOLOR_FACTORY"]);
                 Assert.StartsWith("http://", (string)next["URL_ContactUs"]);
 
+                preferences["OUTLINERENDERMODE_SUPERIMPOSED_USER"] = true;
                 Click(form, "buttonItemPrefRestore");
                 next = NextStartSettings();
-                foreach (string name in new[] { "VIEW", "OUTLINEMODE", "DISPLAY_WCS" })
+                foreach (string name in new[] { "VIEW", "OUTLINEMODE", "DISPLAY_WCS", "OUTLINERENDERMODE_SUPERIMPOSED" })
                     Assert.Equal(next[name + "_FACTORY"], next[name + "_USER"]);
                 // Preferences > Display shows the saved values (back faces are off by factory)
                 Assert.False(Field<CheckBoxItem>(form, "checkBoxItemDisplayBackface").Checked);
@@ -142,7 +143,8 @@ namespace IxvoLio.Tests
                 Click(form, "buttonItemSetAssociation");
                 Assert.Equal("STL", Registry.ClassesRoot.OpenSubKey(".STL").GetValue(""));
                 Assert.Equal("QPRT", Registry.ClassesRoot.OpenSubKey(".QPRT").GetValue(""));
-                Assert.EndsWith(" %1", (string)Registry.ClassesRoot.OpenSubKey(@"QARC\shell\open\command").GetValue(""));
+                // Quoted, so that paths with spaces stay one argument each
+                Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"", Registry.ClassesRoot.OpenSubKey(@"QARC\shell\open\command").GetValue(""));
                 Click(form, "buttonItemAssocUnSet");
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(".STL"));
             }

@@ -145,6 +145,8 @@ namespace IxvoLio.Tests
             Assert.Equal(2, Tabs.Length);
             Click(form, "buttonItemFileDeleteAll");
             Assert.Single(Tabs);
+            // Close All also ends when the hidden tab that is no viewer is the one selected
+            Field<Bar>(form, "documentDockingBar").SelectedDockContainerItem = Field<DockContainerItem>(form, "dockContainerItemDoNotDeleteThisTab");
             Click(form, "buttonItemFileCloseAll");
             Assert.Empty(Tabs);
         }
@@ -264,6 +266,8 @@ namespace IxvoLio.Tests
             Call(form, "colorPickerDropDownDoMeasurmentColor_SelectedColorChanged", null, EventArgs.Empty);
             Assert.Equal(Color.Lime, Engine.measurementColor);
             Assert.NotEqual(Color.Yellow.ToArgb(), Engine.backgroundUpper.ToArgb());
+            Call(form, "colorPickerColorBkUpper_SelectedColorChanged", new ColorPickerDropDown { SelectedColor = Color.Red }, EventArgs.Empty);
+            Assert.Equal(Color.Red.ToArgb(), Engine.backgroundUpper.ToArgb());
             Click(form, "buttonItemDOPositionLight");
             Assert.Equal(eCurrentActivity.Light, Engine.currentActivity);
             Engine.PlaceLight(new Point(0, 0));
