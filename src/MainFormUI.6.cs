@@ -733,6 +733,8 @@ namespace IxvoLio
 
         private void printDocument1_EndPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
+            if (visibleScreen != null)
+                visibleScreen.Dispose();
             visibleScreen = null;
         }
 
