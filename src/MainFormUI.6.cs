@@ -733,8 +733,6 @@ namespace IxvoLio
 
         private void printDocument1_EndPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (visibleScreen != null)
-                visibleScreen.Dispose();
             visibleScreen = null;
         }
 
