@@ -223,17 +223,12 @@ namespace IxvoLio
                 this.currentOpenGLContainer = null;
             }
 
-            // When nothing is selected, the current container is cleared too, so the no-window
-            // path below runs.
-            if(this.selectedGLOpenGLContainer == null)
-            {
-                this.currentOpenGLContainer = null;
-            }
-
             if (this.selectedGLOpenGLContainer == null)
             {
-                // With no window open, the right panel is collapsed, animation is stopped and the
-                // quote buttons are disabled. False is returned.
+                // With no window open, the current container is cleared too, the right panel is
+                // collapsed, animation is stopped and the quote buttons are disabled. False is
+                // returned.
+                this.currentOpenGLContainer = null;
                 this.expandableSplitterRight.Expanded = false;
                 StatusMessage("No viewer window open...");
                 this.Text = AboutBox.AssemblyTitle + ": No STL/QPRT file open";

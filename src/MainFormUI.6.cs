@@ -603,9 +603,9 @@ namespace IxvoLio
             {
                 SetStatusMessage("Saving an image...");
                 string imgFolder = GetLastOpenFolder();
-                currentOpenGLContainer.SaveAnImage(ref lastInputFolder);
-                if (lastInputFolder.Length > 0)
-                    SetLastOpenFolder(lastInputFolder);
+                currentOpenGLContainer.SaveAnImage(ref imgFolder);
+                if (imgFolder.Length > 0)
+                    SetLastOpenFolder(imgFolder);
                 StatusMessage(currentOpenGLContainer.GetStatusMessage());
             }
             CursorDefault();

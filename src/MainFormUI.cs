@@ -1064,8 +1064,9 @@ namespace IxvoLio
         /// <summary>
         /// Rebuilds the recent-files gallery from RecentFileDisplay. All slots are first hidden,
         /// slots 1 to 15 also disabled, and all 16 slots get the Office2007WithBackground colour
-        /// table. Entries are then shown in order from index 0 until the first null or empty entry or the end of
-        /// the array. Only indices 0 to 9 are ever filled, so slots 10 to 15 always end up hidden.
+        /// table. Entries are then shown in order from index 0 until the first null or empty
+        /// entry or the end of the array. Only indices 0 to 9 are ever filled, so slots 10 to 15
+        /// always end up hidden.
         /// Example: {"a", "b", "", "d"} shows slots 0 and 1 only, and "d" is never reached.
         /// </summary>
         private void LoadRecentFiles2ListAndUI()
