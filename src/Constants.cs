@@ -1,6 +1,6 @@
 namespace IxvoLio
 {
-    /// <summary>Fixed names and captions (MainFormUI.5.cs, MainFormUI.cs).</summary>
+    /// <summary>Fixed names and captions (MainFormUI.Startup.cs, MainFormUI.cs).</summary>
     public static class Constants
     {
         // The thumbnails, the registration file and update downloads live in this folder under

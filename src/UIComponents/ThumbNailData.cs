@@ -28,7 +28,7 @@ namespace UIComponents
         /// </summary>
         public ThumbNailData(string folderIn)
         {
-            // The program names the folder with "\" (MainFormUI.5.cs); GDI+ outside Windows opens
+            // The program names the folder with "\" (MainFormUI.Startup.cs); GDI+ outside Windows opens
             // only paths with the system's own separator.
             folder = (folderIn ?? "").Replace('\\', Path.DirectorySeparatorChar);
             for (int i = 0; i < MaxEntries; i++)

@@ -1,4 +1,4 @@
-// The event arguments that the delegates in src/quoteService/Web_Refference.cs name, as the
+// The event arguments that the delegates in src/quoteService/Reference.Contracts.cs name, as the
 // web reference generator writes them: each carries the call's string result.
 namespace IxvoLio.ProdActivationReporting {
     

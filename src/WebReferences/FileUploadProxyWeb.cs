@@ -1,5 +1,5 @@
 // Proxy of the quote server's file upload service (WCF, basicHttpBinding), after the generated
-// ones in src/quoteService. The contract IFileUpload is in src/quoteService/Web_Refference.cs;
+// ones in src/quoteService. The contract IFileUpload is in src/quoteService/Reference.Contracts.cs;
 // the endpoint "IxvoLio.FileUploadProxyWeb.IFileUpload" is in app.config.
 namespace IxvoLio.FileUploadProxyWeb {
     
