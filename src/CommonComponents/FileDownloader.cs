@@ -18,7 +18,7 @@ namespace CommonComponents
     }
 
     /// <summary>
-    /// Downloads a file over HTTP into a folder (update installers, J46/J47). Download blocks
+    /// Downloads a file over HTTP into a folder (update installers). Download blocks
     /// until the file is written, raising ProgressChanged as the percentage grows and
     /// DownloadComplete at the end.
     /// </summary>

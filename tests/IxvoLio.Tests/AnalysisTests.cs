@@ -10,7 +10,7 @@ using static IxvoLio.Tests.TestHost;
 namespace IxvoLio.Tests
 {
     /// <summary>
-    /// Measurements, notes, analysis, explode, animation and part editing (J28-J36, J39, J43):
+    /// Measurements, notes, analysis, explode, animation and part editing:
     /// menu items clicked on a blank viewer holding parts made here, picks made by the engine's
     /// own mouse handling at the projected points of known vertices.
     /// </summary>

@@ -13,7 +13,7 @@ namespace IxvoLio.Tests
 {
     /// <summary>
     /// Command line and drops, window and help items, preferences, file associations and recent
-    /// files (JOBS.md J3, J4, J6-J9, J16, J20, J44).
+    /// files.
     /// </summary>
     [Collection("Services")]
     public class PreferencesAndWindowTests
@@ -169,7 +169,7 @@ namespace IxvoLio.Tests
         }
     }
 
-    /// <summary>Update checks against the stand-in update server (J46, J47).</summary>
+    /// <summary>Update checks against the stand-in update server.</summary>
     [Collection("Services")]
     public class UpdateTests
     {

@@ -12,7 +12,7 @@ using static IxvoLio.Tests.TestHost;
 
 namespace IxvoLio.Tests
 {
-    /// <summary>Quick Quote (J45) against the stand-in services on 127.0.0.1:8731.</summary>
+    /// <summary>Quick Quote against the stand-in services on 127.0.0.1:8731.</summary>
     [Collection("Services")]
     public class QuoteTests
     {

@@ -8,7 +8,7 @@ using static IxvoLio.Tests.TestHost;
 
 namespace IxvoLio.Tests
 {
-    /// <summary>J1 and J48 behind the licence, J2 the licence server's refusal, J5 Exit.</summary>
+    /// <summary>Start-up of a registered copy, the licence server's refusal of activation, and Exit.</summary>
     [Collection("Services")]
     public class StartupTests
     {

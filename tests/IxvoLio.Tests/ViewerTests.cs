@@ -12,7 +12,7 @@ using static IxvoLio.Tests.TestHost;
 
 namespace IxvoLio.Tests
 {
-    /// <summary>The viewer jobs (J10-J27) through the main form's handlers, on small STL files made here.</summary>
+    /// <summary>The viewer's menu items through the main form's handlers, on small STL files made here.</summary>
     [Collection("Services")]
     public class ViewerTests : IDisposable
     {
