@@ -184,17 +184,17 @@ namespace GraphicsLibrary
             float eps = Math.Max(p.Size.Length() * 1e-6f, 1e-7f);
             for (int f = 0; f < n; f++)
             {
-                Vector3 nrm = p.GetNormal(f);
-                if (nrm.Length() < 0.5f)
+                Vector3 normal = p.GetNormal(f);
+                if (normal.Length() < 0.5f)
                     continue;
                 Vector3 o = (p.GetVertex(f, 0) + p.GetVertex(f, 1) + p.GetVertex(f, 2)) * (1.0f / 3.0f);
-                Vector3 d = -nrm, e = o + d * thickness;
-                Vector3 slo = new Vector3(Math.Min(o.X, e.X), Math.Min(o.Y, e.Y), Math.Min(o.Z, e.Z));
-                Vector3 shi = new Vector3(Math.Max(o.X, e.X), Math.Max(o.Y, e.Y), Math.Max(o.Z, e.Z));
+                Vector3 d = -normal, e = o + d * thickness;
+                Vector3 rayLo = new Vector3(Math.Min(o.X, e.X), Math.Min(o.Y, e.Y), Math.Min(o.Z, e.Z));
+                Vector3 rayHi = new Vector3(Math.Max(o.X, e.X), Math.Max(o.Y, e.Y), Math.Max(o.Z, e.Z));
                 for (int g = 0; g < n; g++)
                 {
-                    if (g == f || hi[g].X < slo.X || lo[g].X > shi.X || hi[g].Y < slo.Y || lo[g].Y > shi.Y ||
-                        hi[g].Z < slo.Z || lo[g].Z > shi.Z || Vector3.Dot(p.GetNormal(g), nrm) >= 0)
+                    if (g == f || hi[g].X < rayLo.X || lo[g].X > rayHi.X || hi[g].Y < rayLo.Y || lo[g].Y > rayHi.Y ||
+                        hi[g].Z < rayLo.Z || lo[g].Z > rayHi.Z || Vector3.Dot(p.GetNormal(g), normal) >= 0)
                         continue;
                     float t;
                     if (RayTriangle(o, d, p.GetVertex(g, 0), p.GetVertex(g, 1), p.GetVertex(g, 2), out t) && t > eps && t < thickness)

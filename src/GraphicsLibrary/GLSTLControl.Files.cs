@@ -234,12 +234,12 @@ namespace GraphicsLibrary
                 float[] off = ParseFloats(e.GetAttribute("offset"));
                 if (off.Length == 3)
                     p.offset = new Vector3(off[0], off[1], off[2]);
-                float[] mir = ParseFloats(e.GetAttribute("mirror"));
-                if (mir.Length == 3)
+                float[] mirror = ParseFloats(e.GetAttribute("mirror"));
+                if (mirror.Length == 3)
                 {
-                    p.mirrorX = mir[0] != 0;
-                    p.mirrorY = mir[1] != 0;
-                    p.mirrorZ = mir[2] != 0;
+                    p.mirrorX = mirror[0] != 0;
+                    p.mirrorY = mirror[1] != 0;
+                    p.mirrorZ = mirror[2] != 0;
                 }
                 parts.Add(p);
             }
