@@ -460,8 +460,7 @@ namespace GraphicsLibrary
             }
             Vector3 centre;
             float r;
-            bool ok = CircleThrough(pendingPicks[0].World, pendingPicks[1].World, pendingPicks[2].World, out centre, out r);
-            if (!ok)
+            if (!CircleThrough(pendingPicks[0].World, pendingPicks[1].World, pendingPicks[2].World, out centre, out r))
             {
                 pendingPicks.Clear();
                 StatusMessage("The three points are in line: no circle through them");
