@@ -151,7 +151,7 @@ namespace IxvoLio
 
             CriticalProductUpdate();		// Make sure the application is up to date
 
-            string strSaveOddballs = "";
+            string fileToDelete = "";
             // Clearing the previous viewer makes the next post-render refresh treat the current
             // viewer as new and run a full UI update.
             prevOpenGLContainer = null;
@@ -220,11 +220,11 @@ namespace IxvoLio
 
             CursorDefault();
 
-            if (strSaveOddballs != "")
+            if (fileToDelete != "")
             {
                 try
                 {
-                    File.Delete(strSaveOddballs);
+                    File.Delete(fileToDelete);
                 }
                 catch
                 {
