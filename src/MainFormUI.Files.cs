@@ -522,7 +522,7 @@ namespace IxvoLio
         }
         #endregion
 
-        #region More Ctrol Event Handlers
+        #region More Control Event Handlers
 
         private void buttonItemOpenAssembly_Click(object sender, System.EventArgs e)
         {
