@@ -796,12 +796,12 @@ namespace IxvoLio
                     // 0.9375 and tmpY 1.67, so the image becomes 750 wide and 562 high.
                     if (tmpX < tmpY)
                     {
-                        scaleWidth = (int)e.MarginBounds.Width;
+                        scaleWidth = e.MarginBounds.Width;
                         scaleHeight = (int)(scaleWidth / ratioX);
                     }
                     else
                     {
-                        scaleHeight = (int)e.MarginBounds.Height;
+                        scaleHeight = e.MarginBounds.Height;
                         scaleWidth = (int)(scaleHeight * ratioX);
                     }
 
