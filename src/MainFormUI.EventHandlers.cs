@@ -710,7 +710,7 @@ namespace IxvoLio
         }
         #endregion
 
-        #region QMD
+        #region Context menu events
         private void colorPickerDropDownToolContextObjectColorDefault_Click(object sender, System.EventArgs e)
         {
             buttonItemVisualizeDefaultColor_Click(sender, e);
