@@ -769,8 +769,8 @@ namespace IxvoLio
         /// </summary>
         private void buttonItemClearAllRecentFile_Click(object sender, System.EventArgs e)
         {
-            UIComponents.ThumbNailData tnd = new UIComponents.ThumbNailData(recentFilesFolder);
-            tnd.RemoveAll();
+            UIComponents.ThumbNailData thumbNailData = new UIComponents.ThumbNailData(recentFilesFolder);
+            thumbNailData.RemoveAll();
             UpdateRecentlyOpenedUI();
         }
         #endregion
