@@ -1246,35 +1246,35 @@ namespace IxvoLio
         {              
             try 
             {
-                Microsoft.Win32.RegistryKey regSTLKey1 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".STL");
-                regSTLKey1.SetValue("", "STL", Microsoft.Win32.RegistryValueKind.String);
-                regSTLKey1.SetValue("Desc", "Stereo Lithography File", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey stlExtensionKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".STL");
+                stlExtensionKey.SetValue("", "STL", Microsoft.Win32.RegistryValueKind.String);
+                stlExtensionKey.SetValue("Desc", "Stereo Lithography File", Microsoft.Win32.RegistryValueKind.String);
 
-                Microsoft.Win32.RegistryKey regSTLKey2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("STL");
-                regSTLKey2.SetValue("", "Stereo Lithography File", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey stlClassKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("STL");
+                stlClassKey.SetValue("", "Stereo Lithography File", Microsoft.Win32.RegistryValueKind.String);
                 
-                Microsoft.Win32.RegistryKey regSTLKey3 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("STL\\shell\\open\\command");
-                regSTLKey3.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey stlCommandKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("STL\\shell\\open\\command");
+                stlCommandKey.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
 
-                Microsoft.Win32.RegistryKey regSTLKey4 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".QARC");
-                regSTLKey4.SetValue("", "QARC", Microsoft.Win32.RegistryValueKind.String);
-                regSTLKey4.SetValue("Desc", "QuickARC3D File", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey qarcExtensionKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".QARC");
+                qarcExtensionKey.SetValue("", "QARC", Microsoft.Win32.RegistryValueKind.String);
+                qarcExtensionKey.SetValue("Desc", "QuickARC3D File", Microsoft.Win32.RegistryValueKind.String);
 
-                Microsoft.Win32.RegistryKey regSTLKey5 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QARC");
-                regSTLKey5.SetValue("", "QuickARC3D File", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey qarcClassKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QARC");
+                qarcClassKey.SetValue("", "QuickARC3D File", Microsoft.Win32.RegistryValueKind.String);
 
-                Microsoft.Win32.RegistryKey regSTLKey6 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QARC\\shell\\open\\command");
-                regSTLKey6.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey qarcCommandKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QARC\\shell\\open\\command");
+                qarcCommandKey.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
 
-                Microsoft.Win32.RegistryKey regSTLKey7 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".QPRT");
-                regSTLKey7.SetValue("", "QPRT", Microsoft.Win32.RegistryValueKind.String);
-                regSTLKey7.SetValue("Desc", "Cymenia Part File", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey qprtExtensionKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(".QPRT");
+                qprtExtensionKey.SetValue("", "QPRT", Microsoft.Win32.RegistryValueKind.String);
+                qprtExtensionKey.SetValue("Desc", "Cymenia Part File", Microsoft.Win32.RegistryValueKind.String);
 
-                Microsoft.Win32.RegistryKey regSTLKey8 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QPRT");
-                regSTLKey8.SetValue("", "Cymenia Parts File", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey qprtClassKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QPRT");
+                qprtClassKey.SetValue("", "Cymenia Parts File", Microsoft.Win32.RegistryValueKind.String);
                 
-                Microsoft.Win32.RegistryKey regSTLKey9 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QPRT\\shell\\open\\command");
-                regSTLKey9.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.RegistryKey qprtCommandKey = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("QPRT\\shell\\open\\command");
+                qprtCommandKey.SetValue("", "\"" + System.Windows.Forms.Application.ExecutablePath + "\" \"%1\"", Microsoft.Win32.RegistryValueKind.String);
             }   
             catch (Exception exception) 
             {
