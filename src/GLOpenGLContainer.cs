@@ -797,13 +797,13 @@ namespace IxvoLio
         {
             this.openGLControl.CreateThumbNail(recentFilesDirectoryName);
         }
-        public string SaveProp(string destinationFolder, string proprietatyFormat)
+        public string SaveProp(string destinationFolder, string filter)
         {
-            return this.openGLControl.SaveProp(destinationFolder, proprietatyFormat);                        
+            return this.openGLControl.SaveProp(destinationFolder, filter);                        
         }
-        public string SaveAll(string destinationFolder, string proprietatyFormat)
+        public string SaveAll(string destinationFolder, string format)
         {
-            return this.openGLControl.SaveAll(destinationFolder, proprietatyFormat);                        
+            return this.openGLControl.SaveAll(destinationFolder, format);                        
         }
         public void SaveAnImage(ref string lastSaveFolder)
         {
