@@ -741,9 +741,9 @@ namespace IxvoLio
         {
             return this.openGLControl.GetInfoXML();
         }
-        public string GetInfoXML(int wasteInt)
+        public string GetInfoXML(int partIndex)
         {
-            return this.openGLControl.GetInfoXML(wasteInt);
+            return this.openGLControl.GetInfoXML(partIndex);
         }
         public float GetOutlineThickness()
         {
