@@ -314,8 +314,7 @@ namespace IxvoLio
                 // Under Mono a WCF client called on the UI thread keeps each connection until the
                 // message loop runs again, so the calls below run without the UI's context.
                 SynchronizationContext.SetSynchronizationContext(null);
-                QuickQuoteClient qq = null;
-                qq = new QuickQuoteClient();
+                QuickQuoteClient qq = new QuickQuoteClient();
                 qq.ClientCredentials.UserName.UserName = this.userLoginID;
                 qq.ClientCredentials.UserName.Password = this.userPassword;
                 // The user ID is refreshed from the service and used for every call below.
