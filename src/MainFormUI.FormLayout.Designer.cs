@@ -1,4 +1,4 @@
-#region namespace scope music
+#region Using directives
 using System;
 using System.ServiceModel;
 using System.Drawing;

@@ -11,7 +11,7 @@ namespace IxvoLio
 
     public partial class MainFormUI : Office2007RibbonForm
     {
-        #region THIS IS A PART ONLY OF InitializeComponent and broken in 4 parts
+        #region Windows Form Designer generated code
 
         /// <summary>
         /// Fourth InitializeComponent part; every item it configures must already be constructed.
