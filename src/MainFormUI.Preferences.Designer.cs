@@ -14,7 +14,6 @@ namespace IxvoLio
         private void InitializeComponentPart6()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainFormUI));
-            DevComponents.DotNetBar.BaseItem[] range;
             this.buttonItemViewIso.ImageFixedSize = new System.Drawing.Size(32, 32);
             this.buttonItemViewIso.ImagePaddingHorizontal = 8;
             this.buttonItemViewIso.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
@@ -34,16 +33,13 @@ namespace IxvoLio
             this.buttonItemViewTrimetric.Click += new System.EventHandler(this.buttonItemViewTrimetric_Click);
             this.buttonItemPrefDisplayDef.ImagePaddingHorizontal = 8;
             this.buttonItemPrefDisplayDef.Name = "buttonItemPrefDisplayDef";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemPrefDisplayDef_SubItems = this.buttonItemPrefDisplayDef.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
-                        this.itemContainer18};
-            buttonItemPrefDisplayDef_SubItems.AddRange(range);
+            this.buttonItemPrefDisplayDef.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+                        this.itemContainer18});
             this.buttonItemPrefDisplayDef.Text = "Display";
             this.buttonItemPrefDisplayDef.Tooltip = "Allows you to set a default diplayable items...";
             this.itemContainer18.MinimumSize = new System.Drawing.Size(0, 0);
             this.itemContainer18.Name = "itemContainer18";
-            DevComponents.DotNetBar.SubItemsCollection itemContainer18_SubItems = this.itemContainer18.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.itemContainer18.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.checkBoxItemDisplayNormals,
                         this.checkBoxItemDisplayBackface,
                         this.checkBoxItemHilightBackPoly,
@@ -51,8 +47,7 @@ namespace IxvoLio
                         this.checkBoxItemModelDimensions,
                         this.checkBoxItemWCS,
                         this.checkBoxItemOrigin,
-                        this.checkBoxItemOrientationIcon};
-            itemContainer18_SubItems.AddRange(range);
+                        this.checkBoxItemOrientationIcon});
             this.checkBoxItemDisplayNormals.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Right;
             this.checkBoxItemDisplayNormals.Name = "checkBoxItemDisplayNormals";
             this.checkBoxItemDisplayNormals.Text = "Display Normals ";
@@ -104,21 +99,17 @@ namespace IxvoLio
             this.checkBoxItemOrientationIcon.Click += new System.EventHandler(this.DisplayDefault_Checked);
             this.buttonItemPrefRenderDef.ImagePaddingHorizontal = 8;
             this.buttonItemPrefRenderDef.Name = "buttonItemPrefRenderDef";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemPrefRenderDef_SubItems = this.buttonItemPrefRenderDef.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
-                        this.itemContainer15};
-            buttonItemPrefRenderDef_SubItems.AddRange(range);
+            this.buttonItemPrefRenderDef.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+                        this.itemContainer15});
             this.buttonItemPrefRenderDef.Text = "Render";
             this.buttonItemPrefRenderDef.Tooltip = "Allows you to set the defalut rendering mode...";
             this.itemContainer15.MinimumSize = new System.Drawing.Size(0, 0);
             this.itemContainer15.Name = "itemContainer15";
-            DevComponents.DotNetBar.SubItemsCollection itemContainer15_SubItems = this.itemContainer15.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.itemContainer15.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemPrefRenderWire,
                         this.buttonItemPrefRenderSolid,
                         this.buttonItemPrefRenderWireSolid,
-                        this.buttonItemPrefRenderOutlined};
-            itemContainer15_SubItems.AddRange(range);
+                        this.buttonItemPrefRenderOutlined});
             this.buttonItemPrefRenderWire.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonItemPrefRenderWire.Image = ((System.Drawing.Image)(resources.GetObject("buttonItemPrefRenderWire.Image")));
             this.buttonItemPrefRenderWire.ImageFixedSize = new System.Drawing.Size(32, 32);
@@ -157,19 +148,15 @@ namespace IxvoLio
             this.buttonItemPrefRenderOutlined.Click += new System.EventHandler(this.buttonItemPrefRenderOutlined_Click);
             this.buttonItemPrefProjDef.ImagePaddingHorizontal = 8;
             this.buttonItemPrefProjDef.Name = "buttonItemPrefProjDef";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemPrefProjDef_SubItems = this.buttonItemPrefProjDef.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
-                        this.itemContainer16};
-            buttonItemPrefProjDef_SubItems.AddRange(range);
+            this.buttonItemPrefProjDef.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+                        this.itemContainer16});
             this.buttonItemPrefProjDef.Text = "Projection";
             this.buttonItemPrefProjDef.Tooltip = "Allows you to set the default viewing projection...";
             this.itemContainer16.MinimumSize = new System.Drawing.Size(0, 0);
             this.itemContainer16.Name = "itemContainer16";
-            DevComponents.DotNetBar.SubItemsCollection itemContainer16_SubItems = this.itemContainer16.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.itemContainer16.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemProjectionOrthoDef,
-                        this.buttonItemProjectionPerspective};
-            itemContainer16_SubItems.AddRange(range);
+                        this.buttonItemProjectionPerspective});
             this.buttonItemProjectionOrthoDef.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
             this.buttonItemProjectionOrthoDef.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonItemProjectionOrthoDef.Image = ((System.Drawing.Image)(resources.GetObject("buttonItemProjectionOrthoDef.Image")));
@@ -192,22 +179,18 @@ namespace IxvoLio
             this.buttonItemProjectionPerspective.Click += new System.EventHandler(this.buttonItemProjectionPerspective_Click);
             this.buttonItemPrefOutlineDef.ImagePaddingHorizontal = 8;
             this.buttonItemPrefOutlineDef.Name = "buttonItemPrefOutlineDef";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemPrefOutlineDef_SubItems = this.buttonItemPrefOutlineDef.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
-                        this.itemContainer17};
-            buttonItemPrefOutlineDef_SubItems.AddRange(range);
+            this.buttonItemPrefOutlineDef.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+                        this.itemContainer17});
             this.buttonItemPrefOutlineDef.Text = "Outline";
             this.buttonItemPrefOutlineDef.Tooltip = "Allows you to set the defaults for outlining parameters...";
             this.itemContainer17.MinimumSize = new System.Drawing.Size(0, 0);
             this.itemContainer17.Name = "itemContainer17";
-            DevComponents.DotNetBar.SubItemsCollection itemContainer17_SubItems = this.itemContainer17.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.itemContainer17.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemSettingOutlineEnOrDisable,
                         this.buttonItemOutLineDefImposed,
                         this.buttonItemOutlineHilightedDef,
                         this.sliderItemOutlineThicknessDef,
-                        this.colorPickerDropDownOutlineColorDef};
-            itemContainer17_SubItems.AddRange(range);
+                        this.colorPickerDropDownOutlineColorDef});
             this.buttonItemSettingOutlineEnOrDisable.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
             this.buttonItemSettingOutlineEnOrDisable.Image = ((System.Drawing.Image)(resources.GetObject("buttonItemSettingOutlineEnOrDisable.Image")));
             this.buttonItemSettingOutlineEnOrDisable.ImageFixedSize = new System.Drawing.Size(28, 28);
@@ -262,11 +245,9 @@ namespace IxvoLio
             this.colorPickerDropDownPrefPartColorDef.SelectedColorChanged += new System.EventHandler(this.colorPickerDropDownPrefPartColorDef_SelectedColorChanged);
             this.buttonItemPrefBackgroundDef.ImagePaddingHorizontal = 8;
             this.buttonItemPrefBackgroundDef.Name = "buttonItemPrefBackgroundDef";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemPrefBackgroundDef_SubItems = this.buttonItemPrefBackgroundDef.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemPrefBackgroundDef.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.colorPickerDropDownPrefBackgroundColorUpper,
-                        this.colorPickerDropDownPrefBackgroundLower};
-            buttonItemPrefBackgroundDef_SubItems.AddRange(range);
+                        this.colorPickerDropDownPrefBackgroundLower});
             this.buttonItemPrefBackgroundDef.Text = "Background Color";
             this.buttonItemPrefBackgroundDef.Tooltip = "Allows you to set default background color...";
             this.colorPickerDropDownPrefBackgroundColorUpper.ImagePaddingHorizontal = 8;
@@ -287,22 +268,18 @@ namespace IxvoLio
             this.buttonItemPrefRestore.Click += new System.EventHandler(this.buttonItemPrefRestore_Click);
             this.buttonItemToolsOptions.ImagePaddingHorizontal = 8;
             this.buttonItemToolsOptions.Name = "buttonItemToolsOptions";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemToolsOptions_SubItems = this.buttonItemToolsOptions.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemToolsOptions.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemFileAssoc,
                         this.buttonItemPlugIns,
-                        this.buttonItemRecentFilesOption};
-            buttonItemToolsOptions_SubItems.AddRange(range);
+                        this.buttonItemRecentFilesOption});
             this.buttonItemToolsOptions.Text = "Options";
             this.buttonItemToolsOptions.Tooltip = "Allows setting of initalization options...";
             this.buttonItemFileAssoc.BeginGroup = true;
             this.buttonItemFileAssoc.ImagePaddingHorizontal = 8;
             this.buttonItemFileAssoc.Name = "buttonItemFileAssoc";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemFileAssoc_SubItems = this.buttonItemFileAssoc.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemFileAssoc.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemSetAssociation,
-                        this.buttonItemAssocUnSet};
-            buttonItemFileAssoc_SubItems.AddRange(range);
+                        this.buttonItemAssocUnSet});
             this.buttonItemFileAssoc.Text = "STL File Association";
             this.buttonItemFileAssoc.Tooltip = "Create or Delete the \"DorviMex and STL\" file association. When created the MyQuot" +
                 "e application becomes preferred STL file viewer... ";
@@ -319,8 +296,7 @@ namespace IxvoLio
             this.buttonItemPlugIns.BeginGroup = true;
             this.buttonItemPlugIns.ImagePaddingHorizontal = 8;
             this.buttonItemPlugIns.Name = "buttonItemPlugIns";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemPlugIns_SubItems = this.buttonItemPlugIns.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemPlugIns.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemPlugIn1,
                         this.buttonItemPlugIn2,
                         this.buttonItemPlugIn3,
@@ -329,8 +305,7 @@ namespace IxvoLio
                         this.buttonItemPlugIn6,
                         this.buttonItemPlugIn7,
                         this.buttonItemPlugIn8,
-                        this.buttonItemRefresh};
-            buttonItemPlugIns_SubItems.AddRange(range);
+                        this.buttonItemRefresh});
             this.buttonItemPlugIns.Text = "Plugin ";
             this.buttonItemPlugIns.Visible = false;
             this.buttonItemPlugIn1.ImagePaddingHorizontal = 8;
@@ -373,11 +348,9 @@ namespace IxvoLio
             this.buttonItemRefresh.Click += new System.EventHandler(this.buttonItemRefresh_Click);
             this.buttonItemRecentFilesOption.ImagePaddingHorizontal = 8;
             this.buttonItemRecentFilesOption.Name = "buttonItemRecentFilesOption";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemRecentFilesOption_SubItems = this.buttonItemRecentFilesOption.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemRecentFilesOption.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemRecentFilesOptionRemoveLast,
-                        this.buttonItemRecentFilesOptionRemoveAll};
-            buttonItemRecentFilesOption_SubItems.AddRange(range);
+                        this.buttonItemRecentFilesOptionRemoveAll});
             this.buttonItemRecentFilesOption.Text = "Recent Files";
             this.buttonItemRecentFilesOptionRemoveLast.ImagePaddingHorizontal = 8;
             this.buttonItemRecentFilesOptionRemoveLast.Name = "buttonItemRecentFilesOptionRemoveLast";
@@ -392,13 +365,11 @@ namespace IxvoLio
             this.buttonItemThemeColor.BeginGroup = true;
             this.buttonItemThemeColor.ImagePaddingHorizontal = 8;
             this.buttonItemThemeColor.Name = "buttonItemThemeColor";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemThemeColor_SubItems = this.buttonItemThemeColor.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemThemeColor.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItem122,
                         this.buttonItem123,
                         this.buttonItem124,
-                        this.colorPickerDropDown2};
-            buttonItemThemeColor_SubItems.AddRange(range);
+                        this.colorPickerDropDown2});
             this.buttonItemThemeColor.Text = "Theme Color";
             this.buttonItemThemeColor.Tooltip = "Allows you to select a color scheme for UI ";
             this.buttonItemThemeColor.Visible = false;
@@ -416,15 +387,13 @@ namespace IxvoLio
             this.colorPickerDropDown2.Text = "Custom Color";
             this.buttonItemWindow.ImagePaddingHorizontal = 8;
             this.buttonItemWindow.Name = "buttonItemWindow";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemWindow_SubItems = this.buttonItemWindow.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemWindow.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemShowAll,
                         this.buttonItemWindowsArrange,
                         this.buttonItemWindowsSplit,
                         this.buttonItemScreen,
                         this.buttonItemClose,
-                        this.buttonItemCloseAll};
-            buttonItemWindow_SubItems.AddRange(range);
+                        this.buttonItemCloseAll});
             this.buttonItemWindow.Text = "Window";
             this.buttonItemWindow.Tooltip = "Windowing operations such \'Close\' and \'Close All\'";
             this.buttonItemShowAll.BeginGroup = true;
@@ -436,12 +405,10 @@ namespace IxvoLio
             this.buttonItemWindowsArrange.BeginGroup = true;
             this.buttonItemWindowsArrange.ImagePaddingHorizontal = 8;
             this.buttonItemWindowsArrange.Name = "buttonItemWindowsArrange";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemWindowsArrange_SubItems = this.buttonItemWindowsArrange.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemWindowsArrange.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemArrangeTiled,
                         this.buttonItemArrangeHoriz,
-                        this.buttonItemArrangeVertical};
-            buttonItemWindowsArrange_SubItems.AddRange(range);
+                        this.buttonItemArrangeVertical});
             this.buttonItemWindowsArrange.Text = "Arrange";
             this.buttonItemWindowsArrange.Tooltip = "Allows you arrange 3D windows...";
             this.buttonItemWindowsArrange.Visible = false;
@@ -459,11 +426,9 @@ namespace IxvoLio
             this.buttonItemArrangeVertical.Tooltip = "Arranges the windows vertically ";
             this.buttonItemWindowsSplit.ImagePaddingHorizontal = 8;
             this.buttonItemWindowsSplit.Name = "buttonItemWindowsSplit";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemWindowsSplit_SubItems = this.buttonItemWindowsSplit.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemWindowsSplit.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemSplitSplit4,
-                        this.buttonItemSplitNoSplit};
-            buttonItemWindowsSplit_SubItems.AddRange(range);
+                        this.buttonItemSplitNoSplit});
             this.buttonItemWindowsSplit.Text = "Splits";
             this.buttonItemWindowsSplit.Tooltip = "Splits the top window into 4 viewports";
             this.buttonItemWindowsSplit.Visible = false;
@@ -478,11 +443,9 @@ namespace IxvoLio
             this.buttonItemScreen.BeginGroup = true;
             this.buttonItemScreen.ImagePaddingHorizontal = 8;
             this.buttonItemScreen.Name = "buttonItemScreen";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemScreen_SubItems = this.buttonItemScreen.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemScreen.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemScreenMaximized,
-                        this.buttonItemScreenNormal};
-            buttonItemScreen_SubItems.AddRange(range);
+                        this.buttonItemScreenNormal});
             this.buttonItemScreen.Text = "Screen Size";
             this.buttonItemScreenMaximized.ImagePaddingHorizontal = 8;
             this.buttonItemScreenMaximized.Name = "buttonItemScreenMaximized";
@@ -511,16 +474,14 @@ namespace IxvoLio
             this.buttonItemCloseAll.Click += new System.EventHandler(this.buttonItemCloseAll_Click);
             this.buttonItemHelp.ImagePaddingHorizontal = 8;
             this.buttonItemHelp.Name = "buttonItemHelp";
-            DevComponents.DotNetBar.SubItemsCollection buttonItemHelp_SubItems = this.buttonItemHelp.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItemHelp.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemHelpContents,
                         this.buttonItemHelpCommands,
                         this.buttonItemChangeUser,
                         this.buttonItemGetLatestUpdates,
                         this.buttonItemHelpRegister,
                         this.buttonItemHelpContactUs,
-                        this.buttonItemAbout};
-            buttonItemHelp_SubItems.AddRange(range);
+                        this.buttonItemAbout});
             this.buttonItemHelp.Text = "Help";
             this.buttonItemHelp.Tooltip = "More info about DorviMex...";
             this.buttonItemHelpContents.Image = global::IxvoLio.Properties.Resources.Contents;
@@ -596,16 +557,14 @@ namespace IxvoLio
             this.StatusBar.AutoHide = true;
             this.StatusBar.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.StatusBar.GrabHandleStyle = DevComponents.DotNetBar.eGrabHandleStyle.ResizeHandle;
-            DevComponents.DotNetBar.SubItemsCollection subItemsCollection0 = this.StatusBar.Items;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.StatusBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.labelItemStatus,
                         this.itemContainer8,
                         this.itemContainer11,
                         this.itemContainer6,
                         this.itemContainer10,
                         this.itemContainer7,
-                        this.itemContainer13};
-            subItemsCollection0.AddRange(range);
+                        this.itemContainer13});
             this.StatusBar.Location = new System.Drawing.Point(4, 701);
             this.StatusBar.Name = "StatusBar";
             this.StatusBar.Size = new System.Drawing.Size(1026, 23);
@@ -623,13 +582,11 @@ namespace IxvoLio
             this.itemContainer8.BeginGroup = true;
             this.itemContainer8.MinimumSize = new System.Drawing.Size(0, 0);
             this.itemContainer8.Name = "itemContainer8";
-            DevComponents.DotNetBar.SubItemsCollection itemContainer8_SubItems = this.itemContainer8.SubItems;
-            range = new DevComponents.DotNetBar.BaseItem[] {
+            this.itemContainer8.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
                         this.buttonItemStatusOpen,
                         this.buttonItemStatusSave,
                         this.buttonItemStatusInsert,
-                        this.buttonItemStatusOpenAssembly};
-            itemContainer8_SubItems.AddRange(range);
+                        this.buttonItemStatusOpenAssembly});
             this.itemContainer8.Visible = false;
             this.buttonItemStatusOpen.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.buttonItemStatusOpen.Image = ((System.Drawing.Image)(resources.GetObject("buttonItemStatusOpen.Image")));
