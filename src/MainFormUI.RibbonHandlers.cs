@@ -914,7 +914,7 @@ namespace IxvoLio
 		}
 		#endregion
 
-		#region 3D Transformations Exlpode
+		#region 3D Transformations Explode
 		private void buttonItem3DTExplodePlusX_Click(object sender, EventArgs e)
 		{
 			if(GetActiveForm() == true)
@@ -1076,7 +1076,7 @@ namespace IxvoLio
 			}
 		}
 		#endregion
-		#region Diplay Options
+		#region Display Options
 		private void buttonItemDODisplayNormal_Click(object sender, EventArgs e)
 		{
 			// The checkbox is flipped even when no form is active; only the container update
