@@ -71,11 +71,11 @@ namespace IxvoLio
 			// also restored when no form is open.
 			if(GetActiveForm() == true)
 			{
-				((DevComponents.DotNetBar.BaseItem)this.buttonItemAnReviewComputeOutlines).Enabled = false;
+				this.buttonItemAnReviewComputeOutlines.Enabled = false;
 				// The first argument is always true here; only 'all' differs between the two
 				// buttons.
 				currentOpenGLContainer.ComputeOutline(true, all);
-				((DevComponents.DotNetBar.BaseItem)this.buttonItemAnReviewComputeOutlines).Enabled = true;
+				this.buttonItemAnReviewComputeOutlines.Enabled = true;
 				// Repaints the form so the new outlines show.
 				this.Invalidate();
 			}
@@ -987,7 +987,7 @@ namespace IxvoLio
 				// The slider value is passed as it is, and the tooltip is updated to show the
 				// value now in use.
 				currentOpenGLContainer.SetLightRadiusScaleFactor(sliderItemDOLightHeight.Value);
-				((DevComponents.DotNetBar.BaseItem)sliderItemDOLightHeight).Tooltip = "Light Radius Scaling..." + sliderItemDOLightHeight.Value.ToString() + " ";
+				sliderItemDOLightHeight.Tooltip = "Light Radius Scaling..." + sliderItemDOLightHeight.Value.ToString() + " ";
 			}
 		}
 
