@@ -450,9 +450,9 @@ namespace IxvoLio
 
                 // Moves the pointer 50 px right and 10 px down from where the menu opened. For
                 // example, (400, 300) becomes (450, 310).
-                System.Drawing.Point ccc = System.Windows.Forms.Cursor.Position;
-                ccc.Offset(50, 10);
-                System.Windows.Forms.Cursor.Position = ccc;
+                System.Drawing.Point pointerPosition = System.Windows.Forms.Cursor.Position;
+                pointerPosition.Offset(50, 10);
+                System.Windows.Forms.Cursor.Position = pointerPosition;
 
                 // A non-empty active part name opens the part sub menu. An empty name opens the
                 // background sub menu instead. A null name would throw here.
@@ -491,9 +491,9 @@ namespace IxvoLio
                     buttonItemContextAll.SubItems[0].Expanded = true;
 
                     // Moves the pointer 70 px right. For example, x = 520 becomes x = 590.
-                    System.Drawing.Point ccc = System.Windows.Forms.Cursor.Position;
-                    ccc.Offset(70, 0);
-                    System.Windows.Forms.Cursor.Position = ccc;
+                    System.Drawing.Point pointerPosition = System.Windows.Forms.Cursor.Position;
+                    pointerPosition.Offset(70, 0);
+                    System.Windows.Forms.Cursor.Position = pointerPosition;
                 }
                 else
                 {
@@ -518,9 +518,9 @@ namespace IxvoLio
                 {
                     buttonItemContextAll.SubItems[1].Expanded = true;
 
-                    System.Drawing.Point ccc = System.Windows.Forms.Cursor.Position;
-                    ccc.Offset(70, 0);
-                    System.Windows.Forms.Cursor.Position = ccc;
+                    System.Drawing.Point pointerPosition = System.Windows.Forms.Cursor.Position;
+                    pointerPosition.Offset(70, 0);
+                    System.Windows.Forms.Cursor.Position = pointerPosition;
                 }
                 else
                 {
