@@ -149,7 +149,7 @@ namespace IxvoLio
         {
         }
         /// <summary>
-        /// PARTCOLOR_USER must hold a Color. The cast throws otherwise. Any failure in this block
+        /// PARTCOLOR_USER must hold a Color. Its getter throws otherwise. Any failure in this block
         /// is caught and ends the handler without a message.
         /// </summary>
         private void buttonItemSetDefaultObjectColor_Click(object sender, EventArgs e)
@@ -158,7 +158,7 @@ namespace IxvoLio
             {
                 try
                 {
-                    System.Drawing.Color defPartColor = (System.Drawing.Color)userPreferences.PARTCOLOR_USER;
+                    System.Drawing.Color defPartColor = userPreferences.PARTCOLOR_USER;
                     currentOpenGLContainer.SetObjectColor(defPartColor);
 
                     // Refreshes the property panel so it shows the colour just applied.
@@ -622,7 +622,7 @@ namespace IxvoLio
             {
                 try
                 {
-                    System.Drawing.Color defPartColor = (System.Drawing.Color)userPreferences.PARTCOLOR_USER;
+                    System.Drawing.Color defPartColor = userPreferences.PARTCOLOR_USER;
                     currentOpenGLContainer.SetCurrentObjectColor(defPartColor);
 
                     objPropCtrl.UpdateUIValues();
