@@ -508,15 +508,15 @@ namespace IxvoLio
 
 				if (prdUpdateService != null)
 				{
-					UIMessageBox uimb = new UIMessageBox();
+					UIMessageBox msgBox = new UIMessageBox();
 					string ourVersion = IxvoLio.AboutBox.AssemblyVersion;
 					string prdName = IxvoLio.AboutBox.AssemblyTitle;
 					string result = prdUpdateService.IsNewVersionMQ3DAvailable(ourVersion);
 					if (result.Length > 0)
 					{
-						uimb.ShowMessageModal("A newer version of " + prdName + " is available!\r\n " +
+						msgBox.ShowMessageModal("A newer version of " + prdName + " is available!\r\n " +
 							" Would you like to install it before continuing?  ", "Newer Version Available", UIMessageBoxButtons.YesNo);
-						if (uimb.GetDialogResult() == System.Windows.Forms.DialogResult.Yes)
+						if (msgBox.GetDialogResult() == System.Windows.Forms.DialogResult.Yes)
 						{
 							FileDownloader downloader = new FileDownloader();
 							downloader.DownloadComplete += new EventHandler(downloader_DownloadedComplete);
@@ -534,14 +534,14 @@ namespace IxvoLio
 								}
 								else
 								{
-									uimb.ShowMessageModal("Install interrupted?", "Install Failed", UIMessageBoxButtons.OK);
+									msgBox.ShowMessageModal("Install interrupted?", "Install Failed", UIMessageBoxButtons.OK);
 								}
 							}
 							catch (System.Exception ex)
 							{
 								if (promptNoUpdate == true)
 								{
-									uimb.ShowMessageModal("Install newer version failed...\r\n" + ex.Message + "\r\nPlease retry later.", "Install Failed", UIMessageBoxButtons.OK);
+									msgBox.ShowMessageModal("Install newer version failed...\r\n" + ex.Message + "\r\nPlease retry later.", "Install Failed", UIMessageBoxButtons.OK);
 								}
 							}
 						}
@@ -550,7 +550,7 @@ namespace IxvoLio
 					{
 						if (promptNoUpdate == true)
 						{
-							uimb.ShowMessageModal("No updates available.", "Get Updates", UIMessageBoxButtons.OK);
+							msgBox.ShowMessageModal("No updates available.", "Get Updates", UIMessageBoxButtons.OK);
 						}
 					}
 				}
