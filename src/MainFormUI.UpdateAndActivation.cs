@@ -483,12 +483,12 @@ namespace IxvoLio
 			// delete latest file if it already exists
 			try
 			{
-				string um = GetLatestInstallable(d);
-				if (File.Exists(um))
+				string installerPath = GetLatestInstallable(d);
+				if (File.Exists(installerPath))
 				{
 					try
 					{
-						File.Delete(um);
+						File.Delete(installerPath);
 					}
 					catch
 					{
@@ -527,8 +527,8 @@ namespace IxvoLio
 								fileSaveProgress.Show();
 								d = GetProgFilesFolder() + "\\Cymenia\\IxvoLio\\RecentFiles\\";
 								downloader.Download(result,	d);
-								string um = GetLatestInstallable(d);
-								if (File.Exists(um))
+								string installerPath = GetLatestInstallable(d);
+								if (File.Exists(installerPath))
 								{
 									RunUpdate();
 								}
@@ -598,8 +598,8 @@ namespace IxvoLio
 								fileSaveProgress.Show();
 								string d = GetProgFilesFolder() + "\\Cymenia\\IxvoLio\\RecentFiles\\";
 								downloader.Download(result, d);
-								string um = GetLatestInstallable(d);
-								if (File.Exists(um))
+								string installerPath = GetLatestInstallable(d);
+								if (File.Exists(installerPath))
 								{
 									RunUpdate();
 								}
