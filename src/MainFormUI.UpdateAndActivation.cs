@@ -321,8 +321,8 @@ namespace IxvoLio
 		// this method invert every options
 		private void ShowOrHideDisplayOptions()
 		{
-			bool currentControl = (Control.ModifierKeys & Keys.Control) == Keys.Control;
-			if (currentControl == false)
+			bool controlKeyDown = (Control.ModifierKeys & Keys.Control) == Keys.Control;
+			if (controlKeyDown == false)
 				return;
 
 			checkBoxItemDoWCS.Visible = !checkBoxItemDoWCS.Visible;
