@@ -431,10 +431,10 @@ namespace IxvoLio
 
 		private static void CreateUpdaterBatchFile()
 		{
-			string rv = "";
+			string progFilesFolder = "";
 
-			rv = GetProgFilesFolder();
-			updaterBatchFile = rv + "\\Cymenia\\IxvoLio\\RunUpdate.BAT";
+			progFilesFolder = GetProgFilesFolder();
+			updaterBatchFile = progFilesFolder + "\\Cymenia\\IxvoLio\\RunUpdate.BAT";
 			
 			try
 			{
@@ -447,14 +447,14 @@ namespace IxvoLio
 			try
 			{
 				StreamWriter sw = new StreamWriter(updaterBatchFile);
-				sw.WriteLine("rem this file should found in " + rv + "\\Cymenia\\IxvoLio folder");
+				sw.WriteLine("rem this file should found in " + progFilesFolder + "\\Cymenia\\IxvoLio folder");
 				sw.WriteLine("cls");
 				sw.WriteLine("echo on");
 				sw.WriteLine("echo Please wait... Please do not close this window...");
-				sw.WriteLine("cd \"" + rv + "\\Cymenia\\IxvoLio\\RecentFiles\"");
+				sw.WriteLine("cd \"" + progFilesFolder + "\\Cymenia\\IxvoLio\\RecentFiles\"");
 				sw.WriteLine("setup_IxvoLio.exe /s /v/qn+");
 				sw.WriteLine("del setup_IxvoLio.exe");
-				sw.WriteLine("cd \"" + rv + "\\Cymenia\\IxvoLio\"");
+				sw.WriteLine("cd \"" + progFilesFolder + "\\Cymenia\\IxvoLio\"");
 				sw.WriteLine("start IxvoLio.EXE");
 				sw.Flush();
 				sw.Close();
