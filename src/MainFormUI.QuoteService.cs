@@ -111,11 +111,11 @@ namespace IxvoLio
                 }
 
                 // created ActionEvent.Login event
-                IxvoLio.quoteService.ActionEvent aeDorviMex = new IxvoLio.quoteService.ActionEvent();
-                aeDorviMex.Login = intRepParams.UserName;
-                aeDorviMex.Password = intRepParams.UserPassword;
-                aeDorviMex.EventType = 20; // acMQInit
-                notUsedThreadResult = proxy.CreateActionEvent(UserID, aeDorviMex);
+                IxvoLio.quoteService.ActionEvent loginEvent = new IxvoLio.quoteService.ActionEvent();
+                loginEvent.Login = intRepParams.UserName;
+                loginEvent.Password = intRepParams.UserPassword;
+                loginEvent.EventType = 20; // acMQInit
+                notUsedThreadResult = proxy.CreateActionEvent(UserID, loginEvent);
 
                 // load Process data
                 BindingList<IxvoLio.quoteService.Process> qqProcess = proxy.GetProcesses(UserID, out notUsedThreadResult);
