@@ -138,7 +138,7 @@ namespace IxvoLio
 
                 quoteUIData = new CommonComponents.QuoteUIData();
 
-                CommonComponents.QuoteProcess qqp = null;
+                CommonComponents.QuoteProcess quoteProc = null;
                 foreach (IxvoLio.quoteService.Process p in qqProcess)
                 {
                     // Only processes whose upper-cased name contains SLA, SLS, FDM or POLYJET are
@@ -149,10 +149,10 @@ namespace IxvoLio
                         || p.ProcessName.ToUpper().Contains("FDM")
                         || p.ProcessName.ToUpper().Contains("POLYJET"))
                     {
-                        qqp = new CommonComponents.QuoteProcess();
-                        qqp.procesID = p.ProcessID;
-                        qqp.processName = p.ProcessName;
-                        quoteUIData.AddProcess(qqp);
+                        quoteProc = new CommonComponents.QuoteProcess();
+                        quoteProc.procesID = p.ProcessID;
+                        quoteProc.processName = p.ProcessName;
+                        quoteUIData.AddProcess(quoteProc);
                     }
                 }
 
