@@ -127,8 +127,7 @@ namespace IxvoLio
                     UIComponents.UIMessageBox cMsg = new UIComponents.UIMessageBox();
                     cMsg.ShowMessageModal("Error obtaining process list: " + notUsedThreadResult, "Quote Connection Creation",
                         UIComponents.UIMessageBoxButtons.OK);
-                    Process pThisProc = Process.GetCurrentProcess();
-                    pThisProc.Kill();
+                    Process.GetCurrentProcess().Kill();
                 }
 
                 // Each of the five loading stages adds 5, so this method moves the progress by 25
@@ -174,8 +173,7 @@ namespace IxvoLio
                         UIComponents.UIMessageBox cMsg = new UIComponents.UIMessageBox();
                         cMsg.ShowMessageModal("Error obtaining material list: " + notUsedThreadResult, "Quote Connection Creation",
                             UIComponents.UIMessageBoxButtons.OK);
-                        Process pThisProc = Process.GetCurrentProcess();
-                        pThisProc.Kill();
+                        Process.GetCurrentProcess().Kill();
                     }
                     foreach (IxvoLio.quoteService.Material mat in qqMat)
                     {
@@ -203,8 +201,7 @@ namespace IxvoLio
                                 UIComponents.UIMessageBox cMsg = new UIComponents.UIMessageBox();
                                 cMsg.ShowMessageModal("Error obtaining finish list: " + notUsedThreadResult, "Quote Connection Creation",
                                     UIComponents.UIMessageBoxButtons.OK);
-                                Process pThisProc = Process.GetCurrentProcess();
-                                pThisProc.Kill();
+                                Process.GetCurrentProcess().Kill();
                             }
                             foreach (IxvoLio.quoteService.Finish fin in qqFin)
                             {
@@ -238,8 +235,7 @@ namespace IxvoLio
                                         UIComponents.UIMessageBox cMsg = new UIComponents.UIMessageBox();
                                         cMsg.ShowMessageModal("Error obtaining lead times list: " + notUsedThreadResult, "Quote Connection Creation",
                                             UIComponents.UIMessageBoxButtons.OK);
-                                        Process pThisProc = Process.GetCurrentProcess();
-                                        pThisProc.Kill();
+                                        Process.GetCurrentProcess().Kill();
                                     }
                                     foreach (IxvoLio.quoteService.LeadTime qqLTime in qqLtList)
                                     {
@@ -306,8 +302,7 @@ namespace IxvoLio
                 // throw.
                 try
                 {
-                    Process pThisProc = Process.GetCurrentProcess();
-                    pThisProc.Kill();
+                    Process.GetCurrentProcess().Kill();
                 }
                 catch
                 {
