@@ -920,7 +920,7 @@ namespace IxvoLio
         {
             // ApplyUserSettings works on the currentOpenGLContainer field, so the field is pointed
             // at each window in turn and restored afterwards.
-            GLOpenGLContainer currentID = currentOpenGLContainer;
+            GLOpenGLContainer savedContainer = currentOpenGLContainer;
 
             // Items that are not GLOpenGLContainer fail the cast and are skipped. A failure in one
             // window does not stop the others.
@@ -937,7 +937,7 @@ namespace IxvoLio
                 {
                 }
             }
-            currentOpenGLContainer = currentID;
+            currentOpenGLContainer = savedContainer;
             if (currentOpenGLContainer != null)
             {
                 currentOpenGLContainer.Selected = true;
