@@ -640,7 +640,7 @@ namespace IxvoLio
 
         private void EnableDisableQuoting(bool enable)
         {
-            GLOpenGLContainer currentEnable = null;
+            GLOpenGLContainer container = null;
 
             for (int formIdx = 0; formIdx < this.documentDockingBar.Items.Count; formIdx++)
             {
@@ -648,7 +648,7 @@ namespace IxvoLio
                 {
                     // Items that are not GLOpenGLContainer are skipped. A failure in one window
                     // does not stop the others.
-                    currentEnable = (GLOpenGLContainer)this.documentDockingBar.Items[formIdx];
+                    container = (GLOpenGLContainer)this.documentDockingBar.Items[formIdx];
                 }
                 catch
                 { continue; }
@@ -657,11 +657,11 @@ namespace IxvoLio
                 {
                     if (enable)
                     {
-                        currentEnable.EnableQuoting();
+                        container.EnableQuoting();
                     }
                     else
                     {
-                        currentEnable.DisableQuoting();
+                        container.DisableQuoting();
                     }
                 }
                 catch
