@@ -319,9 +319,9 @@ namespace IxvoLio
             // empty entry between lines. For example, "Bracket\r\nC:\a.stl" gives {"Bracket", "",
             // "C:\a.stl"}. A tooltip with no line break gives one entry and is reported as
             // corrupted.
-            Char[] recentFileSeq = { '\n', '\r' };
+            Char[] lineBreaks = { '\n', '\r' };
 
-            string[] fileNames = this.recentFilesToolTips[recentFileSelectIdx].Split(recentFileSeq);
+            string[] fileNames = this.recentFilesToolTips[recentFileSelectIdx].Split(lineBreaks);
             // If we can parse the tooltip text as we expect it to be then we can proceed
             if (fileNames.Length > 1)
             {
