@@ -81,7 +81,7 @@ namespace IxvoLio
             recentFilesFolder = assemblyDirectory + @"\"  + Constants.Recent_Files_Directory_Name;
 
             // Installable assembly is found in the install folder
-            installableAssemlyFolder = assemblyDirectory;
+            installableAssemblyFolder = assemblyDirectory;
 
             // Controls exist only after InitializeComponent, so every control access below must
             // come after it.

@@ -579,7 +579,7 @@ namespace IxvoLio
         /// This is static, so it is shared by every MainFormUI instance and overwritten by each
         /// constructor.
         /// </summary>
-        private static string installableAssemlyFolder = "";
+        private static string installableAssemblyFolder = "";
         /// <summary>
         /// Filled only through Authenticate's out parameter. The online path requires it to be
         /// above zero.
@@ -614,26 +614,26 @@ namespace IxvoLio
             if ((Application.StartupPath.IndexOf("bin") < 0) && (Application.StartupPath.IndexOf("Debug") < 0))
             {
                 DirectoryInfo parentDir = Directory.GetParent(Application.StartupPath);
-                MainFormUI.installableAssemlyFolder = parentDir.FullName + @"\assemblies";
+                MainFormUI.installableAssemblyFolder = parentDir.FullName + @"\assemblies";
             }
             else
             {
-                MainFormUI.installableAssemlyFolder = Application.StartupPath + @"\assemblies";
+                MainFormUI.installableAssemblyFolder = Application.StartupPath + @"\assemblies";
             }
 
             // Falls back to the sibling folder when the chosen one is missing. When the sibling
             // was already chosen, this rechecks the same path.
-            if (!Directory.Exists(MainFormUI.installableAssemlyFolder))
+            if (!Directory.Exists(MainFormUI.installableAssemblyFolder))
             {
                 DirectoryInfo parentDir = Directory.GetParent(Application.StartupPath);
-                MainFormUI.installableAssemlyFolder = parentDir.FullName + @"\assemblies";
+                MainFormUI.installableAssemblyFolder = parentDir.FullName + @"\assemblies";
             }
 
             // Creates the folder when neither candidate exists, so the folder exists from here on.
             // If creation throws, construction is aborted.
-            if (!Directory.Exists(MainFormUI.installableAssemlyFolder))
+            if (!Directory.Exists(MainFormUI.installableAssemblyFolder))
             {
-                Directory.CreateDirectory(MainFormUI.installableAssemlyFolder);
+                Directory.CreateDirectory(MainFormUI.installableAssemblyFolder);
             }
 
             this.mq3DProperties = this.userPreferences.Properties;
