@@ -113,7 +113,7 @@ namespace IxvoLio
             dockSites[7] = this.dockSite8;
             dockSites[8] = this.dockSite9;
 
-            this.SetEnvinronment();
+            this.SetEnvironment();
             this.InitDisplaySettings();
 
             CreateUpdaterBatchFile();
@@ -155,9 +155,9 @@ namespace IxvoLio
             this.HandleFileDrops(stlFiles);
         }       // End of ProcessParameters
 
-        private void SetEnvinronment()
+        private void SetEnvironment()
         {
-        }       // End of SetEnvinronment
+        }       // End of SetEnvironment
 
         private DevComponents.DotNetBar.Bar GetActiveBar()
         {
