@@ -1054,9 +1054,9 @@ namespace IxvoLio
             return this.openGLControl.LaunchObjPropertyDlg();
         }
 
-        public void UdpatePropertyPanel()
+        public void UpdatePropertyPanel()
         {
-            this.openGLControl.UdpatePropertyPanel();
+            this.openGLControl.UpdatePropertyPanel();
         }
 
         public void ExplodeX()

@@ -1203,7 +1203,7 @@ namespace IxvoLio
                 }
             }
 
-            currentOpenGLContainer.UdpatePropertyPanel();
+            currentOpenGLContainer.UpdatePropertyPanel();
 
 
             currentOpenGLContainer.Selected = true;

@@ -110,7 +110,7 @@ namespace GraphicsLibrary
             return true;
         }
 
-        public void UdpatePropertyPanel()
+        public void UpdatePropertyPanel()
         {
             if (objPropCtrl != null && objPropCtrl.openGLCtrl == this)
                 objPropCtrl.UpdateUIValues();

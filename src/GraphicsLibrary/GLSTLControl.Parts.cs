@@ -260,7 +260,7 @@ namespace GraphicsLibrary
             string name = axis == 0 ? "X" : axis == 1 ? "Y" : "Z";
             StatusMessage(moved == 0 ? "Nothing to move along " + name : (direction > 0 ? "Exploded along " : "Un-exploded along ") + name);
             Invalidate();
-            UdpatePropertyPanel();
+            UpdatePropertyPanel();
         }
 
         public void ResetExplode()
@@ -270,7 +270,7 @@ namespace GraphicsLibrary
             explodeOffsets.Clear();
             StatusMessage("Explode reset");
             Invalidate();
-            UdpatePropertyPanel();
+            UpdatePropertyPanel();
         }
 
         #endregion
