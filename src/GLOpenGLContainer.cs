@@ -1000,9 +1000,9 @@ namespace IxvoLio
         {
             this.openGLControl.SetProjectionOrthoGraphic();
         }
-        public void SetProjectionPespective()
+        public void SetProjectionPerspective()
         {
-            this.openGLControl.SetProjectionPespective();
+            this.openGLControl.SetProjectionPerspective();
         }
         public void AutoFit()
         {

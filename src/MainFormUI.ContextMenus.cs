@@ -888,7 +888,7 @@ namespace IxvoLio
         {
             if (GetActiveForm())
             {
-                currentOpenGLContainer.SetProjectionPespective();
+                currentOpenGLContainer.SetProjectionPerspective();
             }
         }
 
@@ -1074,7 +1074,7 @@ namespace IxvoLio
         {
             if (GetActiveForm())
             {
-                currentOpenGLContainer.SetProjectionPespective();
+                currentOpenGLContainer.SetProjectionPerspective();
             }
         }
 

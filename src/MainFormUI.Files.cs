@@ -1281,7 +1281,7 @@ namespace IxvoLio
         private void buttonItem3DViewPerspective_Click(object sender, System.EventArgs e)
         {
             if (GetActiveForm() == false) return;
-            currentOpenGLContainer.SetProjectionPespective();
+            currentOpenGLContainer.SetProjectionPerspective();
         }
 
         private void buttonItem3DViewAutoFit_Click(object sender, System.EventArgs e)

@@ -885,7 +885,7 @@ namespace IxvoLio
 		{
 			if(GetActiveForm() == true)
 			{
-				currentOpenGLContainer.SetProjectionPespective();
+				currentOpenGLContainer.SetProjectionPerspective();
 			}
 		}
 		#endregion

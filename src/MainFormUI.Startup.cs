@@ -878,7 +878,7 @@ namespace IxvoLio
                 }
                 else
                 {
-                    this.currentOpenGLContainer.SetProjectionPespective();
+                    this.currentOpenGLContainer.SetProjectionPerspective();
                 }
                 // Set initial rotation state of each window
                 this.currentOpenGLContainer.SetHomeView(userPreferences.VIEW_USER.ToUpper());
