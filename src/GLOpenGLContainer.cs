@@ -764,13 +764,13 @@ namespace IxvoLio
                 return false;
             return true;
         }
-        public void SetOutlineDiplayHilighted()
+        public void SetOutlineDisplayHilighted()
         {
-            this.openGLControl.OutlineDiplayHilighted();
+            this.openGLControl.OutlineDisplayHilighted();
         }
-        public void SetOutlineDiplaySuperImposed()
+        public void SetOutlineDisplaySuperImposed()
         {
-            this.openGLControl.OutlineDiplaySuperImposed();
+            this.openGLControl.OutlineDisplaySuperImposed();
         }
         public void ClearAllMeasurements()
         {

@@ -1149,7 +1149,7 @@ namespace IxvoLio
         {
             if (GetActiveForm())
             {
-                currentOpenGLContainer.SetOutlineDiplayHilighted();
+                currentOpenGLContainer.SetOutlineDisplayHilighted();
             }        
         }
 
@@ -1157,7 +1157,7 @@ namespace IxvoLio
         {
             if (GetActiveForm())
             {
-                currentOpenGLContainer.SetOutlineDiplaySuperImposed();
+                currentOpenGLContainer.SetOutlineDisplaySuperImposed();
             }        
         }
         #endregion

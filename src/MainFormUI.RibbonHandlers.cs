@@ -203,7 +203,7 @@ namespace IxvoLio
 		{
 			if(GetActiveForm() == true)
 			{
-				currentOpenGLContainer.SetOutlineDiplaySuperImposed();
+				currentOpenGLContainer.SetOutlineDisplaySuperImposed();
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace IxvoLio
 		{
 			if(GetActiveForm() == true)
 			{
-				currentOpenGLContainer.SetOutlineDiplayHilighted();
+				currentOpenGLContainer.SetOutlineDisplayHilighted();
 			}
 		}
 
@@ -732,7 +732,7 @@ namespace IxvoLio
 					// The outline style is set to highlighted before the draw mode. This is the
 					// only case that uses the outlined draw mode; the solid-and-outline cases keep
 					// shaded drawing and only switch the outline overlay.
-					currentOpenGLContainer.SetOutlineDiplayHilighted();
+					currentOpenGLContainer.SetOutlineDisplayHilighted();
 					currentOpenGLContainer.SetDrawModeOutlined();
 					break;
 
@@ -745,14 +745,14 @@ namespace IxvoLio
 				case eRenderMethod.SolidAndOutline:
 					displayDefaultOutline = true;
 					currentOpenGLContainer.DisplayOutline = displayDefaultOutline;
-					currentOpenGLContainer.SetOutlineDiplayHilighted();
+					currentOpenGLContainer.SetOutlineDisplayHilighted();
 					currentOpenGLContainer.SetDrawModeShaded();
 					break;
 
 				case eRenderMethod.SolidAndOutlineImposed:
 					displayDefaultOutline = true;
 					currentOpenGLContainer.DisplayOutline = displayDefaultOutline;
-					currentOpenGLContainer.SetOutlineDiplaySuperImposed();
+					currentOpenGLContainer.SetOutlineDisplaySuperImposed();
 					currentOpenGLContainer.SetDrawModeShaded();
 					break;
 

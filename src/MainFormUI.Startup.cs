@@ -861,11 +861,11 @@ namespace IxvoLio
                 // superimposed outlines.
                 if (userPreferences.OUTLINEMODE_USER.ToUpper() == "HIGHLIGHTED")
                 {
-                    this.currentOpenGLContainer.SetOutlineDiplayHilighted();
+                    this.currentOpenGLContainer.SetOutlineDisplayHilighted();
                 }
                 else
                 {
-                    this.currentOpenGLContainer.SetOutlineDiplaySuperImposed();
+                    this.currentOpenGLContainer.SetOutlineDisplaySuperImposed();
                 }
 
                 // Projection perspective
