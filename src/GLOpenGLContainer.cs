@@ -274,7 +274,7 @@ namespace IxvoLio
             this.processID  = quoteUIDataRef.GetProcessID(quoteUIDataRef.process);
             this.materialID = quoteUIDataRef.GetMaterialID(this.processID, quoteUIDataRef.material);
             this.finishID   = quoteUIDataRef.GetFinishID(this.processID, this.materialID, quoteUIDataRef.finish);
-            this.leadTimeID = quoteUIDataRef.GetLeadTimeTD(this.processID, this.materialID, this.finishID, quoteUIDataRef.leadTime);
+            this.leadTimeID = quoteUIDataRef.GetLeadTimeID(this.processID, this.materialID, this.finishID, quoteUIDataRef.leadTime);
             this.noOfColors = quoteUIDataRef.noOfColors;
 
             // All four IDs are checked together so one message lists every missing choice.

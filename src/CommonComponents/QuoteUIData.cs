@@ -190,7 +190,7 @@ namespace CommonComponents
             return -1;
         }
 
-        public long GetLeadTimeTD(long procID, long matID, long finID, string leadTimeName)
+        public long GetLeadTimeID(long procID, long matID, long finID, string leadTimeName)
         {
             QuoteFinishes f = FindFinish(procID, matID, finID);
             if (f != null)
