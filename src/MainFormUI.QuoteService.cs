@@ -149,7 +149,7 @@ namespace IxvoLio
                         || p.ProcessName.ToUpper().Contains("POLYJET"))
                     {
                         quoteProc = new CommonComponents.QuoteProcess();
-                        quoteProc.procesID = p.ProcessID;
+                        quoteProc.processID = p.ProcessID;
                         quoteProc.processName = p.ProcessName;
                         quoteUIData.AddProcess(quoteProc);
                     }
@@ -165,7 +165,7 @@ namespace IxvoLio
                 // GetProcesses.
                 foreach (CommonComponents.QuoteProcess qqProc in quoteUIData.processList)
                 {
-                    BindingList<IxvoLio.quoteService.Material> qqMat = proxy.GetMaterials(UserID, qqProc.procesID, out notUsedThreadResult);
+                    BindingList<IxvoLio.quoteService.Material> qqMat = proxy.GetMaterials(UserID, qqProc.processID, out notUsedThreadResult);
                     // A process with no materials is fatal in the same way as an empty process
                     // list.
                     if (notUsedThreadResult != "" || qqMat == null || qqMat.Count == 0)
@@ -195,7 +195,7 @@ namespace IxvoLio
                     {
                         foreach (CommonComponents.QuoteMaterial qqMat in qqProc.materialList)
                         {
-                            BindingList<IxvoLio.quoteService.Finish> qqFin = proxy.GetFinishes(UserID, qqMat.materialID, qqProc.procesID, out notUsedThreadResult);
+                            BindingList<IxvoLio.quoteService.Finish> qqFin = proxy.GetFinishes(UserID, qqMat.materialID, qqProc.processID, out notUsedThreadResult);
                             if (notUsedThreadResult != "" || qqFin == null || qqFin.Count == 0)
                             {
                                 UIComponents.UIMessageBox cMsg = new UIComponents.UIMessageBox();
@@ -229,7 +229,7 @@ namespace IxvoLio
                                 foreach (CommonComponents.QuoteFinishes fin in qqMat.finishList)
                                 {
                                     BindingList<IxvoLio.quoteService.LeadTime> qqLtList
-                                        = proxy.GetLeadTimes(UserID, fin.finishID, qqMat.materialID, qqProc.procesID, out notUsedThreadResult);
+                                        = proxy.GetLeadTimes(UserID, fin.finishID, qqMat.materialID, qqProc.processID, out notUsedThreadResult);
                                     if (notUsedThreadResult != "" || qqLtList == null || qqLtList.Count == 0)
                                     {
                                         UIComponents.UIMessageBox cMsg = new UIComponents.UIMessageBox();

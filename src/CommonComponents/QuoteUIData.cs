@@ -69,7 +69,7 @@ namespace CommonComponents
     /// </summary>
     public class QuoteProcess
     {
-        public long procesID;
+        public long processID;
         public string processName = "";
         public ArrayList materialList = new ArrayList();
 
@@ -142,7 +142,7 @@ namespace CommonComponents
         public QuoteProcess FindProcess(long id)
         {
             foreach (QuoteProcess p in processList)
-                if (p.procesID == id) return p;
+                if (p.processID == id) return p;
             return null;
         }
 
@@ -168,7 +168,7 @@ namespace CommonComponents
         public long GetProcessID(string processName)
         {
             foreach (QuoteProcess p in processList)
-                if (p.processName == processName) return p.procesID;
+                if (p.processName == processName) return p.processID;
             return -1;
         }
 

@@ -228,7 +228,7 @@ namespace GraphicsLibrary
             get
             {
                 QuoteProcess p = QuickQuoteProcess;
-                return p == null ? null : quoteUIData.FindMaterial(p.procesID, quoteUIData.GetMaterialID(p.procesID, (string)comboBoxQQMaterial.SelectedItem));
+                return p == null ? null : quoteUIData.FindMaterial(p.processID, quoteUIData.GetMaterialID(p.processID, (string)comboBoxQQMaterial.SelectedItem));
             }
         }
 
@@ -265,8 +265,8 @@ namespace GraphicsLibrary
         private void comboBoxQQFinish_SelectedIndexChanged(object sender, EventArgs e)
         {
             QuoteMaterial m = QuickQuoteMaterial;
-            QuoteFinishes f = m == null ? null : quoteUIData.FindFinish(QuickQuoteProcess.procesID, m.materialID,
-                quoteUIData.GetFinishID(QuickQuoteProcess.procesID, m.materialID, (string)comboBoxQQFinish.SelectedItem));
+            QuoteFinishes f = m == null ? null : quoteUIData.FindFinish(QuickQuoteProcess.processID, m.materialID,
+                quoteUIData.GetFinishID(QuickQuoteProcess.processID, m.materialID, (string)comboBoxQQFinish.SelectedItem));
             RefillQuickQuoteCombo(comboBoxQQLeadTime,
                 f == null ? new string[0] : f.leadTimeList.Cast<QuoteLeadTime>().Select(t => t.leadTimeName), sender, e);
         }
