@@ -10,7 +10,7 @@ namespace IxvoLio
 
     static class Program
     {
-        #region DETERMINE MODEL ATTRIBUTES BEFORE UI DISPLAY INITIATION
+        #region Splash screen and network status
         static Thread splashThread;
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace IxvoLio
 
         #endregion
 
-        #region STANDARD STUFF - YES
+        #region Entry point
 
         [STAThread]
         private static void MainOriginal(string[] stlFiles)
