@@ -1089,64 +1089,64 @@ namespace IxvoLio
             this.buttonItemIconRecentFile0.Visible = false;
             this.buttonItemIconRecentFile0.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[1])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[1])).Enabled = false;
+            fileItemsContainer.SubItems[1].Visible = false;
+            fileItemsContainer.SubItems[1].Enabled = false;
             this.buttonItemIconRecentFile1.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[2])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[2])).Enabled = false;
+            fileItemsContainer.SubItems[2].Visible = false;
+            fileItemsContainer.SubItems[2].Enabled = false;
             this.buttonItemIconRecentFile2.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[3])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[3])).Enabled = false;
+            fileItemsContainer.SubItems[3].Visible = false;
+            fileItemsContainer.SubItems[3].Enabled = false;
             this.buttonItemIconRecentFile3.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[4])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[4])).Enabled = false;
+            fileItemsContainer.SubItems[4].Visible = false;
+            fileItemsContainer.SubItems[4].Enabled = false;
             this.buttonItemIconRecentFile4.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[5])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[5])).Enabled = false;
+            fileItemsContainer.SubItems[5].Visible = false;
+            fileItemsContainer.SubItems[5].Enabled = false;
             this.buttonItemIconRecentFile5.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[6])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[6])).Enabled = false;
+            fileItemsContainer.SubItems[6].Visible = false;
+            fileItemsContainer.SubItems[6].Enabled = false;
             this.buttonItemIconRecentFile6.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[7])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[7])).Enabled = false;
+            fileItemsContainer.SubItems[7].Visible = false;
+            fileItemsContainer.SubItems[7].Enabled = false;
             this.buttonItemIconRecentFile7.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[8])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[8])).Enabled = false;
+            fileItemsContainer.SubItems[8].Visible = false;
+            fileItemsContainer.SubItems[8].Enabled = false;
             this.buttonItemIconRecentFile8.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[9])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[9])).Enabled = false;
+            fileItemsContainer.SubItems[9].Visible = false;
+            fileItemsContainer.SubItems[9].Enabled = false;
             this.buttonItemIconRecentFile9.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[10])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[10])).Enabled = false;
+            fileItemsContainer.SubItems[10].Visible = false;
+            fileItemsContainer.SubItems[10].Enabled = false;
             this.buttonItemIconRecentFile10.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[11])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[11])).Enabled = false;
+            fileItemsContainer.SubItems[11].Visible = false;
+            fileItemsContainer.SubItems[11].Enabled = false;
             this.buttonItemIconRecentFile11.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[12])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[12])).Enabled = false;
+            fileItemsContainer.SubItems[12].Visible = false;
+            fileItemsContainer.SubItems[12].Enabled = false;
             this.buttonItemIconRecentFile12.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[13])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[13])).Enabled = false;
+            fileItemsContainer.SubItems[13].Visible = false;
+            fileItemsContainer.SubItems[13].Enabled = false;
             this.buttonItemIconRecentFile13.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[14])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[14])).Enabled = false;
+            fileItemsContainer.SubItems[14].Visible = false;
+            fileItemsContainer.SubItems[14].Enabled = false;
             this.buttonItemIconRecentFile14.ColorTable = eButtonColor.Office2007WithBackground;
 
-            ((ButtonItem)(fileItemsContainer.SubItems[15])).Visible = false;
-            ((ButtonItem)(fileItemsContainer.SubItems[15])).Enabled = false;
+            fileItemsContainer.SubItems[15].Visible = false;
+            fileItemsContainer.SubItems[15].Enabled = false;
             this.buttonItemIconRecentFile15.ColorTable = eButtonColor.Office2007WithBackground;
             // The loop is bounded by the array's own length, not by MaxDisplayableRecentFiles.
             // RecentFileDisplay must not be null, because its Length is read without a check.
@@ -1169,73 +1169,73 @@ namespace IxvoLio
                             this.buttonItemRemoveAll.Visible = true;
                             this.buttonItemRemoveAll.Enabled = true;
 
-                            ((ButtonItem)(fileItemsContainer.SubItems[1])).Text = rdAppData.RecentFileDisplay[1];
-                            ((ButtonItem)(fileItemsContainer.SubItems[1])).Visible = true;
-                            ((ButtonItem)(fileItemsContainer.SubItems[1])).Enabled = true;
+                            fileItemsContainer.SubItems[1].Text = rdAppData.RecentFileDisplay[1];
+                            fileItemsContainer.SubItems[1].Visible = true;
+                            fileItemsContainer.SubItems[1].Enabled = true;
 
                             if (maxDisplayRecents > 2)
                             {
                                 if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[2]))
                                 {
-                                    ((ButtonItem)(fileItemsContainer.SubItems[2])).Text = rdAppData.RecentFileDisplay[2];
-                                    ((ButtonItem)(fileItemsContainer.SubItems[2])).Visible = true;
-                                    ((ButtonItem)(fileItemsContainer.SubItems[2])).Enabled = true;
+                                    fileItemsContainer.SubItems[2].Text = rdAppData.RecentFileDisplay[2];
+                                    fileItemsContainer.SubItems[2].Visible = true;
+                                    fileItemsContainer.SubItems[2].Enabled = true;
 
                                     if (maxDisplayRecents > 3)
                                     {
                                         if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[3]))
                                         {
-                                            ((ButtonItem)(fileItemsContainer.SubItems[3])).Text = rdAppData.RecentFileDisplay[3];
-                                            ((ButtonItem)(fileItemsContainer.SubItems[3])).Visible = true;
-                                            ((ButtonItem)(fileItemsContainer.SubItems[3])).Enabled = true;
+                                            fileItemsContainer.SubItems[3].Text = rdAppData.RecentFileDisplay[3];
+                                            fileItemsContainer.SubItems[3].Visible = true;
+                                            fileItemsContainer.SubItems[3].Enabled = true;
 
                                             if (maxDisplayRecents > 4)
                                             {
                                                 if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[4]))
                                                 {
-                                                    ((ButtonItem)(fileItemsContainer.SubItems[4])).Text = rdAppData.RecentFileDisplay[4];
-                                                    ((ButtonItem)(fileItemsContainer.SubItems[4])).Visible = true;
-                                                    ((ButtonItem)(fileItemsContainer.SubItems[4])).Enabled = true;
+                                                    fileItemsContainer.SubItems[4].Text = rdAppData.RecentFileDisplay[4];
+                                                    fileItemsContainer.SubItems[4].Visible = true;
+                                                    fileItemsContainer.SubItems[4].Enabled = true;
 
                                                     if (maxDisplayRecents > 5)
                                                     {
                                                         if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[5]))
                                                         {
-                                                            ((ButtonItem)(fileItemsContainer.SubItems[5])).Text = rdAppData.RecentFileDisplay[5];
-                                                            ((ButtonItem)(fileItemsContainer.SubItems[5])).Visible = true;
-                                                            ((ButtonItem)(fileItemsContainer.SubItems[5])).Enabled = true;
+                                                            fileItemsContainer.SubItems[5].Text = rdAppData.RecentFileDisplay[5];
+                                                            fileItemsContainer.SubItems[5].Visible = true;
+                                                            fileItemsContainer.SubItems[5].Enabled = true;
 
                                                             if (maxDisplayRecents > 6)
                                                             {
                                                                 if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[6]))
                                                                 {
-                                                                    ((ButtonItem)(fileItemsContainer.SubItems[6])).Text = rdAppData.RecentFileDisplay[6];
-                                                                    ((ButtonItem)(fileItemsContainer.SubItems[6])).Visible = true;
-                                                                    ((ButtonItem)(fileItemsContainer.SubItems[6])).Enabled = true;
+                                                                    fileItemsContainer.SubItems[6].Text = rdAppData.RecentFileDisplay[6];
+                                                                    fileItemsContainer.SubItems[6].Visible = true;
+                                                                    fileItemsContainer.SubItems[6].Enabled = true;
 
                                                                     if (maxDisplayRecents > 7)
                                                                     {
                                                                         if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[7]))
                                                                         {
-                                                                            ((ButtonItem)(fileItemsContainer.SubItems[7])).Text = rdAppData.RecentFileDisplay[7];
-                                                                            ((ButtonItem)(fileItemsContainer.SubItems[7])).Visible = true;
-                                                                            ((ButtonItem)(fileItemsContainer.SubItems[7])).Enabled = true;
+                                                                            fileItemsContainer.SubItems[7].Text = rdAppData.RecentFileDisplay[7];
+                                                                            fileItemsContainer.SubItems[7].Visible = true;
+                                                                            fileItemsContainer.SubItems[7].Enabled = true;
 
                                                                             if (maxDisplayRecents > 8)
                                                                             {
                                                                                 if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[8]))
                                                                                 {
-                                                                                    ((ButtonItem)(fileItemsContainer.SubItems[8])).Text = rdAppData.RecentFileDisplay[8];
-                                                                                    ((ButtonItem)(fileItemsContainer.SubItems[8])).Visible = true;
-                                                                                    ((ButtonItem)(fileItemsContainer.SubItems[8])).Enabled = true;
+                                                                                    fileItemsContainer.SubItems[8].Text = rdAppData.RecentFileDisplay[8];
+                                                                                    fileItemsContainer.SubItems[8].Visible = true;
+                                                                                    fileItemsContainer.SubItems[8].Enabled = true;
 
                                                                                     if (maxDisplayRecents > 9)
                                                                                     {
                                                                                         if (!String.IsNullOrEmpty(rdAppData.RecentFileDisplay[9]))
                                                                                         {
-                                                                                            ((ButtonItem)(fileItemsContainer.SubItems[9])).Text = rdAppData.RecentFileDisplay[9];
-                                                                                            ((ButtonItem)(fileItemsContainer.SubItems[9])).Visible = true;
-                                                                                            ((ButtonItem)(fileItemsContainer.SubItems[9])).Enabled = true;
+                                                                                            fileItemsContainer.SubItems[9].Text = rdAppData.RecentFileDisplay[9];
+                                                                                            fileItemsContainer.SubItems[9].Visible = true;
+                                                                                            fileItemsContainer.SubItems[9].Enabled = true;
                                                                                         }
                                                                                         else
                                                                                         {
